@@ -1,0 +1,259 @@
+using System;
+using System.Collections;
+using OpenCascade;
+using gp;
+using TColgp;
+using TColStd;
+
+namespace RenreLin
+{
+	/// <summary>
+	/// Wraps a kernel B-spline curve and the parameter range used by Split; StartPar and EndPar are
+	/// set only by the curve constructor, so the parameterless constructor leaves them zero and the
+	/// curve null.
+	/// </summary>
+	public class BSplineEdge
+	{
+		public Geom.BSplineCurve BSplineCurve;
+		public double StartPar,EndPar ;
+
+		public BSplineEdge()
+		{
+		}
+		public BSplineEdge(Geom.BSplineCurve bSplineCurve)
+		{
+			this.BSplineCurve = bSplineCurve;
+			this.StartPar = bSplineCurve.FirstParameter();
+			this.EndPar = bSplineCurve.LastParameter();
+		}
+
+		public int NumPoles
+		{
+			get
+			{
+				return BSplineCurve.NbPoles();
+			}
+		}
+		public int NumKnots
+		{
+			get
+			{
+				return BSplineCurve.NbKnots();
+			}
+		}
+
+		/// <summary>
+		/// Arrays are built zero-based here, so index i of the result matches arr.Value(i)
+		/// directly.
+		/// </summary>
+		public Pnt[] GetPoles()
+		{
+			Array1OfPnt arr = new Array1OfPnt(0,BSplineCurve.NbPoles()-1);
+			BSplineCurve.Poles(arr);
+
+			Pnt[] res = new Pnt[arr.Length()];
+			for (int i=0; i<arr.Length(); i++)
+				res[i] = arr.Value(i);
+			return res;
+		}
+		public double[] GetKnots()
+		{
+			Array1OfReal arr = new Array1OfReal(0,BSplineCurve.NbKnots()-1);
+			BSplineCurve.Knots(arr);
+
+			double[] res = new double[arr.Length()];
+			for (int i=0; i<arr.Length(); i++)
+				res[i] = arr.Value(i);
+			return res;
+		}
+
+		public bool IsRational
+		{
+			get
+			{
+				return BSplineCurve.IsRational();
+			}
+		}
+		public bool IsPeriodic
+		{
+			get
+			{
+				return BSplineCurve.IsPeriodic();
+			}
+		}
+		public int Degree
+		{
+			get
+			{
+				return BSplineCurve.Degree();
+			}
+		}
+
+		/// <summary>
+		/// Weights are sized by the pole count, one weight per pole.
+		/// </summary>
+		public double[] GetWeights()
+		{
+			Array1OfReal arr = new Array1OfReal(0,BSplineCurve.NbPoles()-1);
+			BSplineCurve.Weights(arr);
+
+			double[] res = new double[arr.Length()];
+			for (int i=0; i<arr.Length(); i++)
+				res[i] = arr.Value(i);
+			return res;
+		}
+
+		public int[] GetMultiplicities() 
+		{
+			Array1OfInteger arr = new Array1OfInteger(0,BSplineCurve.NbKnots()-1);
+			BSplineCurve.Multiplicities(arr);
+
+			int[] res = new int[arr.Length()];
+			for (int i=0; i<arr.Length(); i++)
+				res[i] = arr.Value(i);
+			return res;
+		}
+
+		public double StartParameter 
+		{ 
+			get
+			{
+				return BSplineCurve.FirstParameter(); 
+			}
+		}
+		public double EndParameter 
+		{ 
+			get
+			{
+				return BSplineCurve.LastParameter(); 
+			}
+		}
+
+		/// <summary>
+		/// Returns the cubic Bézier arcs of this curve projected on the plane as a flat list of
+		/// pole coordinates: x,y for each of four poles, so eight doubles per arc.
+		/// </summary>
+		public
+		double[] Get2DBezierArcs(Plane OnThisPlane)
+		{
+			bool UUsePCurve=true ; 
+			Geom.Plane aGeom_Plane = new Geom.Plane(OnThisPlane.Pln);
+			// The projection direction is the reversed plane normal.
+			Dir aDir = OnThisPlane.Pln.Axis().vdir;
+			aDir.x = -aDir.x;
+			aDir.y = -aDir.y;
+			aDir.z = -aDir.z;
+			ArrayList arrayList = new ArrayList();
+
+			// Project this B-spline curve on the plane.
+			Geom.Curve aProjectedCurve3d = 
+				GeomProjLib.General.ProjectOnPlane(this.BSplineCurve, aGeom_Plane, ref aDir, UUsePCurve);
+			// A failed projection yields an empty array rather than an error.
+			if(aProjectedCurve3d != null)
+			{
+				//10. Convert the projection from 3D-Plane coordinates to 2DPlane Coordinates
+				Geom2d.Curve  acuVe2D;
+				acuVe2D = GeomAPI.General.To2d(aProjectedCurve3d,OnThisPlane.Pln);
+
+				Geom2d.BSplineCurve aCurve2 = acuVe2D as Geom2d.BSplineCurve;
+
+				// Curves above degree three are re-approximated as C2 cubics within 0.001, with at
+				// most 1000 segments, so the Bézier split below produces cubic arcs.
+				if(aCurve2.Degree() > 3)
+				{
+					double aTolerance = 0.001;
+					GeomAbs.Shape aGeomAbs = GeomAbs.Shape.C2 ;
+					int aMaxSegMents = 1000;
+					int aDegree = 3;
+
+					Geom2d.Curve aaCurvee = aCurve2;
+
+					aCurve2 =  ShapeConstruct.General.ConvertCurveToBSpline
+						(aaCurvee ,aaCurvee.FirstParameter(), aaCurvee.LastParameter()
+						,aTolerance,aGeomAbs,aMaxSegMents,aDegree);
+				}
+
+				//10. Convert the B-SplineCurve 2d to Array BezierCurves 2d. 
+				Geom2dConvert.BSplineCurveToBezierCurve b2b 
+					= new Geom2dConvert.BSplineCurveToBezierCurve(aCurve2);
+
+				int NbArcs = b2b.NbArcs();
+
+                //Check whether all Beziers are resolved
+				for (int i = 1; i<=NbArcs; i++)
+				{
+					Geom2d.BezierCurve abb ;
+					abb = b2b.Arc(i);
+					int pp = abb.Degree();
+					int np = abb.NbPoles();
+					bool bb = abb.IsRational();
+					// Only non-rational cubics with four poles are accepted; any other arc
+					// discards everything collected so far, so a later valid arc can leave a
+					// partial result.
+					if(bb == false && pp == 3 && np == 4)
+					{
+						for (int j=1; j<=4; j++)
+						{
+							Pnt2d pPnt;
+							pPnt = abb.Pole(j);
+							arrayList.Add(pPnt.x);
+							arrayList.Add(pPnt.y);
+						}
+					}
+					else
+					{
+						arrayList.Clear();
+					}
+				}
+			}
+			return arrayList.ToArray(typeof(double)) as double[];
+		}
+
+		public Pnt GetPointAt(double par)
+		{
+			Pnt p = new Pnt(0,0,0);
+			this.BSplineCurve.D0(par,out p);
+			return p;
+		}
+
+		public Vec GetDirectionAt(double par)
+		{
+			Pnt p = new Pnt(0,0,0);
+			Vec v=new Vec(0,0,0);
+			this.BSplineCurve.D1(par,out p,out v);
+			return v;
+		}
+
+		/// <summary>
+		/// Returns the parameter of the closest projection of p onto the curve.
+		/// </summary>
+		public double GetPositionOf(Pnt p)
+		{
+			GeomAPI.ProjectPointOnCurve ppc = new GeomAPI.ProjectPointOnCurve(ref p,this.BSplineCurve);
+			return ppc.LowerDistanceParameter();
+		}
+
+		/// <summary>
+		/// Both halves are cut from the stored StartPar..EndPar range, not the current curve
+		/// bounds; SplitAt must lie strictly inside it.
+		/// </summary>
+		public BSplineEdge[] Split(double SplitAt)
+		{
+			Geom.BSplineCurve spcv1 = GeomConvert.General.SplitBSplineCurve(BSplineCurve,StartPar,SplitAt,gp.General.Resolution(),true);
+			Geom.BSplineCurve spcv2 = GeomConvert.General.SplitBSplineCurve(BSplineCurve,SplitAt,EndPar,gp.General.Resolution(),true);
+			BSplineEdge[] res = new BSplineEdge[2];
+			res[0] = new BSplineEdge(spcv1);
+			res[1] = new BSplineEdge(spcv2);
+			return res;
+		}
+		/// <summary>
+		/// The parameters shadow the fields; the fields of this edge are untouched.
+		/// </summary>
+		public BSplineEdge Trimm(double StartPar, double EndPar)
+		{
+			Geom.BSplineCurve spcv1 = GeomConvert.General.SplitBSplineCurve(BSplineCurve,StartPar,EndPar,gp.General.Resolution(),true);
+			return new BSplineEdge(spcv1);
+		}
+
+	}
+}

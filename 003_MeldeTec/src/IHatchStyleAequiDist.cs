@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+namespace MeldeTec{
+	/// <summary>
+	/// DispIds begin at 1610809350, above the base range, so the inherited IHatchStyleBase members
+	/// keep their own dispatch slots.
+	/// </summary>
+	[ComImport, Guid("03D82779-7857-11D0-838A-52415348008C"), TypeLibType((short) ((TypeLibTypeFlags.FDual) | (TypeLibTypeFlags.FNonExtensible)))]
+	public interface  IHatchStyleAequiDist : IHatchStyleBase
+	{
+		[DispId(1610809350), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return : MarshalAs(UnmanagedType.Interface)]
+		ZalviroHatchStyleAequiDist Clone();
+		[DispId(1610809351), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		void CopyData([In, MarshalAs(UnmanagedType.Interface)]  ZalviroHatchStyleAequiDist ToCopyFrom);
+		/// <summary>
+		/// Returns an int rather than a bool to match the COM signature's integer result.
+		/// </summary>
+		[DispId(1610809352), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		int IsEqual([In, MarshalAs(UnmanagedType.Interface)]  ZalviroHatchStyleAequiDist ToTestWith);
+	}
+}
