@@ -8,6 +8,7 @@ namespace MelriRex
     /// </summary>
     public struct OdCmEntityColor
     {
+    uint value; // the 4-byte colour the native calls read and write
     [DllImport("Teigha33Unmanaged.dll")]
     private static extern void OdCmEntityColor_setColorMethod_5(ref OdCmEntityColor This, int colorMethod);
 

@@ -9,6 +9,7 @@ namespace MelriRex
   /// </summary>
   public struct OdCmTransparency
   {
+    uint value; // the 4-byte transparency the native calls read and write
     [DllImport("Teigha33Unmanaged.dll", EntryPoint = "OdCmTransparency_setAlpha_4", ExactSpelling = false)]
     private static extern void OdCmTransparency_setAlpha_4(ref OdCmTransparency This, byte alpha);
     [DllImport("Teigha33Unmanaged.dll", EntryPoint = "OdCmTransparency_setAlphaPercent_5", ExactSpelling = false)]

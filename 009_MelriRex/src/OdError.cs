@@ -11,6 +11,7 @@ namespace MelriRex
     [StructLayout(LayoutKind.Sequential)]
     public struct OdError
     {
+        int value; // the 4-byte error the native calls read and write
         #region Unmanaged functions
 
         /// <summary>
