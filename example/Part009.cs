@@ -16,7 +16,7 @@ namespace Example
                 v[i] = double.Parse(args[i], CultureInfo.InvariantCulture);
 
             // 1. New database; a line and a circle appended to model space.
-            OdDbDatabase db = Standard.OdDbNewDatabase();
+            OdDbDatabase db = MelriRex.Standard.OdDbNewDatabase();
             OdDbBlockTableRecord ms = OdDbBlockTableRecord.ConvertFrom(db.getModelSpaceId().safeOpenObject(1));
             OdDbLine line = new OdDbLine();
             line.setDatabaseDefaults(db);

@@ -11,7 +11,7 @@ namespace Tests
         // A new database with a line (0,0,0)-(10,5,0) and a circle at (3,4,0), radius 2.5, in model space.
         public static (OdDbDatabase db, OdDbLine line, OdDbObjectId lineId, OdDbObjectId circleId) Create()
         {
-            OdDbDatabase db = Standard.OdDbNewDatabase();
+            OdDbDatabase db = MelriRex.Standard.OdDbNewDatabase();
             OdDbBlockTableRecord ms = OdDbBlockTableRecord.ConvertFrom(db.getModelSpaceId().safeOpenObject(1));
             OdDbLine line = new OdDbLine();
             line.setDatabaseDefaults(db);
