@@ -1,47 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using gp = OpenCascade.GP;
-using BRepOffset = OpenCascade.BRepOffset;
-  
-using TColgp = OpenCascade.TColgp;
-using TColStd = OpenCascade.TColStd;
-  
-using Geom = OpenCascade.Geom;
-using Geom2d = OpenCascade.Geom2d;
-using Geom2dAPI = OpenCascade.Geom2dAPI;
-using GeomAPI = OpenCascade.GeomAPI;
-using GeomProjLib = OpenCascade.GeomProjLib;
-using GeomConvert = OpenCascade.GeomConvert;
-using GeomAbs = OpenCascade.GeomAbs;
-  
-using Geom2dConvert = OpenCascade.Geom2dConvert;
-  
-using BRepBuilderAPI = OpenCascade.BRepBuilderAPI;
-using BRepTools = OpenCascade.BRepTools;
-  
-using ShapeFix = OpenCascade.ShapeFix;
-using ShapeUpgrade = OpenCascade.ShapeUpgrade;
-using ShapeAnalysis = OpenCascade.ShapeAnalysis;
-using ShapeConstruct = OpenCascade.ShapeConstruct;
-using TDF = OpenCascade.TDF;
-using TopoDS = OpenCascade.TopoDS;
-using GProp = OpenCascade.GProp;
-using BRepGProp = OpenCascade.BRepGProp;
-  
-using NIO = System.IO;
-using BRepLib = OpenCascade.BRepLib;
-  
-using Handle_TDF_HAttributeArray1 = OpenCascade.TDF.Handle_TDF_HAttributeArray1;
-using XmlObjDriver = OpenCascade.XmlObjDriver;
-using TDocStd_Document = OpenCascade.TDocStd.Document;
-using Handle_XCAFDoc_ColorTool = OpenCascade.Handle_XCAFDoc_ColorTool;
-using XCAFDoc = OpenCascade.XCAFDoc;
-using TDF_Tool = OpenCascade.TDF.Tool;
-using TopAbs = OpenCascade.TopAbs;
-using TopExp = OpenCascade.TopExp;
-using GC = System.GC;
-using BRep = OpenCascade.BRep;
   
 namespace PellaVel
     {
@@ -87,7 +46,7 @@ namespace PellaVel
                     }
                     // Interpolated as non-periodic with a tolerance of 1.0e-6. Interpolation needs
                     // at least two vertices, and Perform failing is not checked.
-                    Geom2dAPI.Interpolate interpolator = new OpenCascade.Geom2dAPI.Interpolate(points, false, 1.0e-6);
+                    Geom2dAPI.Interpolate interpolator = new Geom2dAPI.Interpolate(points, false, 1.0e-6);
                     interpolator.Perform();
                     Geom2d.BSplineCurve spl = interpolator.Curve();
                     this.curve = spl;
@@ -107,12 +66,12 @@ namespace PellaVel
         /// </summary>
         public override TopoDS.Wire GetWire(ZenviLix.Surface surface)
         {
-            BRepBuilderAPI.MakeWire mw = new OpenCascade.BRepBuilderAPI.MakeWire();
+            BRepBuilderAPI.MakeWire mw = new BRepBuilderAPI.MakeWire();
             for (int i = 1; i < vertex.Length; ++i)
             {
                 Line2D l = new Line2D(vertex[i - 1],vertex[i]);
                 TopoDS.Edge edg = l.GetEdge(surface);
-                ShapeAnalysis.Edge sae = new OpenCascade.ShapeAnalysis.Edge();
+                ShapeAnalysis.Edge sae = new ShapeAnalysis.Edge();
                 // Edges made on a surface may carry only a 2D curve; a 3D curve is built with a
                 // tolerance of 1.0e-5, C1 continuity, maximum degree 14 and 0 segments as
                 // arguments.

@@ -320,7 +320,7 @@ namespace RenreLin
              this.Curve.D1(par1, out P1, out V1);
              other.Curve.D1(par2, out P2, out V2);
               
-             TIntersectionPoint2D p;
+             TIntersectionPoint2D p = new TIntersectionPoint2D();
              p.x = P.x;
              p.y = P.y;
              // The parameters are mirrored only after D1, because D1 needs the curve's own

@@ -41,7 +41,7 @@ namespace RenreLin
             }
             if (shape.TShape().ShapeType() == TopAbs.ShapeEnum.FACE)
             {
-                Face face = new Face(TopoDS.General.Face(shape));
+                ZenviLix.Face face = new ZenviLix.Face(TopoDS.General.Face(shape));
 
                 res.Add(face);
                 return;

@@ -33,7 +33,7 @@ namespace ZenviLix
             location = face.Location();
             if (!location.IsIdentity())
             {
-                TopLoc.Datum3D d = location.Transformation();
+                gp.Trsf d = location.Transformation();
                 gp.XYZ XYZ = d.TranslationPart();
             }
         }

@@ -2,50 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using gp = OpenCascade.GP;
-using BRepOffset = OpenCascade.BRepOffset;
   
-using TColgp = OpenCascade.TColgp;
-using TColStd = OpenCascade.TColStd;
-  
-using Geom = OpenCascade.Geom;
-using Geom2d = OpenCascade.Geom2d;
-using Geom2dAPI = OpenCascade.Geom2dAPI;
-using GeomAPI = OpenCascade.GeomAPI;
-using GeomProjLib = OpenCascade.GeomProjLib;
-using GeomConvert = OpenCascade.GeomConvert;
-using GeomAbs = OpenCascade.GeomAbs;
-  
-using Geom2dConvert = OpenCascade.Geom2dConvert;
-  
-using BRepBuilderAPI = OpenCascade.BRepBuilderAPI;
-using BRepTools = OpenCascade.BRepTools;
-  
-using ShapeFix = OpenCascade.ShapeFix;
-using ShapeUpgrade = OpenCascade.ShapeUpgrade;
-using ShapeAnalysis = OpenCascade.ShapeAnalysis;
-using ShapeConstruct = OpenCascade.ShapeConstruct;
-using TDF = OpenCascade.TDF;
-using TopoDS = OpenCascade.TopoDS;
-using TopLoc = OpenCascade.TopLoc;
-using GProp = OpenCascade.GProp;
-using BRepGProp = OpenCascade.BRepGProp;
-  
-using NIO = System.IO;
-using BRepLib = OpenCascade.BRepLib;
-  
-using Handle_TDF_HAttributeArray1 = OpenCascade.TDF.Handle_TDF_HAttributeArray1;
-using XmlObjDriver = OpenCascade.XmlObjDriver;
-using TDocStd_Document = OpenCascade.TDocStd.Document;
-using Handle_XCAFDoc_ColorTool = OpenCascade.Handle_XCAFDoc_ColorTool;
-using XCAFDoc = OpenCascade.XCAFDoc;
-using TDF_Tool = OpenCascade.TDF.Tool;
-using TopAbs = OpenCascade.TopAbs;
-using TopExp = OpenCascade.TopExp;
-using GC = System.GC;
-using BRep = OpenCascade.BRep;
-using ShapeAnalysis_FreeBounds = OpenCascade.ShapeAnalysis.ShapeAnalysis_FreeBounds;
- 
 namespace ZenviLix
     {
     /// <summary>
@@ -78,7 +35,7 @@ namespace ZenviLix
         {
             // Sews with a tolerance of 0.01. The four flags turn on analysis, sewing, cutting of
             // free edges and non-manifold handling in the kernel's order.
-            BRepBuilderAPI.Sewing sew = new OpenCascade.BRepBuilderAPI.Sewing(0.01, true, true, true, true);
+            BRepBuilderAPI.Sewing sew = new BRepBuilderAPI.Sewing(0.01, true, true, true, true);
             for (int i = 0; i < faces.Length; ++i) sew.Add(faces[i].face);
             sew.Perform();
             int degen = sew.NbDegeneratedShapes();
@@ -91,9 +48,9 @@ namespace ZenviLix
                 for (int i = 0; i < freeedges; ++i)
                 {
                     TopoDS.Edge fe = sew.FreeEdge(i + 1);
-                    ShapeAnalysis.Edge sa = new OpenCascade.ShapeAnalysis.Edge();
+                    ShapeAnalysis.Edge sa = new ShapeAnalysis.Edge();
                     double s1, s2;
-                    OpenCascade.Geom.Curve crv;
+                    Geom.Curve crv;
                     sa.Curve3d(fe, out crv, out s1, out s2, true);
                     gp.Pnt p;
                     crv.D0(s1, out p);
@@ -102,7 +59,7 @@ namespace ZenviLix
                 }
                 // A second sewing at 1.0e-6 only reports statistics; its shape is never used, so
                 // the shell still comes from the 0.01 sewing.
-                BRepBuilderAPI.Sewing sew1 = new OpenCascade.BRepBuilderAPI.Sewing(1.0e-6, true, true, true, true);
+                BRepBuilderAPI.Sewing sew1 = new BRepBuilderAPI.Sewing(1.0e-6, true, true, true, true);
                 for (int i = 0; i < faces.Length; ++i) sew1.Add(faces[i].face);
                 sew1.Perform();
                 int degen1 = sew1.NbDegeneratedShapes();
@@ -113,24 +70,24 @@ namespace ZenviLix
             TopoDS.Shape shape = sew.SewedShape();
             // Sewing can return a compound, in which case the first shell found in it is used. If
             // there is none, shell stays null.
-            if (shape.TShape().ShapeType() == OpenCascade.TopAbs.ShapeEnum.SHELL)
+            if (shape.TShape().ShapeType() == TopAbs.ShapeEnum.SHELL)
             {
                 this.shell = TopoDS.General.Shell(shape);
                 // When free edges remained, the shell is re-sewn at 0.01. The HasFreeEdges result
                 // is not acted on.
                 if (freeedges > 0)
                 {
-                    ShapeUpgrade.ShellSewing ss = new OpenCascade.ShapeUpgrade.ShellSewing();
+                    ShapeUpgrade.ShellSewing ss = new ShapeUpgrade.ShellSewing();
                     TopoDS.Shape s = ss.ApplySewing(this.shell, 0.01);
                     this.shell = TopoDS.General.Shell(s);
-                    ShapeAnalysis.Shell sha = new OpenCascade.ShapeAnalysis.Shell();
+                    ShapeAnalysis.Shell sha = new ShapeAnalysis.Shell();
                     sha.LoadShells(this.shell);
                     bool failed = sha.HasFreeEdges();
                 }
             }
             else
             {
-                OpenCascade.TopExp.Explorer expl = new OpenCascade.TopExp.Explorer(shape, OpenCascade.TopAbs.ShapeEnum.SHELL, OpenCascade.TopAbs.ShapeEnum.SHAPE);
+                TopExp.Explorer expl = new TopExp.Explorer(shape, TopAbs.ShapeEnum.SHELL, TopAbs.ShapeEnum.SHAPE);
                 while (expl.More())
                 {
                     TopoDS.Shell sss = TopoDS.General.Shell(expl.Current());
@@ -140,7 +97,7 @@ namespace ZenviLix
             }
             if (this.shell != null)
             {
-                OpenCascade.ShapeFix.Shell shfx = new OpenCascade.ShapeFix.Shell(this.shell);
+                ShapeFix.Shell shfx = new ShapeFix.Shell(this.shell);
                 // FixFaceOrientation is applied to the original shell, but if Perform succeeded
                 // the shell is then replaced by the fixed shape, which may be a compound.
                 bool rslt = shfx.Perform(); ;
@@ -148,11 +105,11 @@ namespace ZenviLix
                 if (rslt)
                 {
                     TopoDS.Shape shp = shfx.Shape();
-                    if (shp.TShape().ShapeType() == OpenCascade.TopAbs.ShapeEnum.SHELL)
+                    if (shp.TShape().ShapeType() == TopAbs.ShapeEnum.SHELL)
                         this.shell = TopoDS.General.Shell(shp);
                     else
                     {
-                        OpenCascade.TopExp.Explorer expl = new OpenCascade.TopExp.Explorer(shp, OpenCascade.TopAbs.ShapeEnum.SHELL, OpenCascade.TopAbs.ShapeEnum.SHAPE);
+                        TopExp.Explorer expl = new TopExp.Explorer(shp, TopAbs.ShapeEnum.SHELL, TopAbs.ShapeEnum.SHAPE);
                         while (expl.More())
                         {
                             TopoDS.Shell sss = TopoDS.General.Shell(expl.Current());
@@ -179,14 +136,14 @@ namespace ZenviLix
                         fpexp.Next();
                     }
 
-                    OpenCascade.TopExp.Explorer fe = new OpenCascade.TopExp.Explorer(faces[i].face, OpenCascade.TopAbs.ShapeEnum.EDGE, OpenCascade.TopAbs.ShapeEnum.SHAPE);
+                    TopExp.Explorer fe = new TopExp.Explorer(faces[i].face, TopAbs.ShapeEnum.EDGE, TopAbs.ShapeEnum.SHAPE);
                     while (fe.More())
                     {
-                        TopoDS.Edge sss = OpenCascade.TopoDS.General.Edge(fe.Current());
+                        TopoDS.Edge sss = TopoDS.General.Edge(fe.Current());
 
-                        ShapeAnalysis.Edge sa = new OpenCascade.ShapeAnalysis.Edge();
+                        ShapeAnalysis.Edge sa = new ShapeAnalysis.Edge();
                         double s1, s2;
-                        OpenCascade.Geom.Curve crv;
+                        Geom.Curve crv;
                         sa.Curve3d(sss, out crv, out s1, out s2, true);
                         gp.Pnt mid;
                         crv.D0((s1 + s2) / 2.0, out mid);

@@ -14,14 +14,14 @@ namespace BRepAlgoAPI
   private static extern bool BRepAlgoAPI_BooleanOperation_HasModified_15(IntPtr handle);
   [DllImport("OCasToDotNet.dll")]
   private static extern int BRepAlgoAPI_BooleanOperation_ErrorStatus_9(IntPtr handle);
-  public new virtual void Build()
+  public override void Build()
   {
    try { BRepAlgoAPI_BooleanOperation_Build_8(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual TopoDS.Shape Shape()
+  public override TopoDS.Shape Shape()
   {
    try { return OpenCascade.Handle.Create(BRepAlgoAPI_BooleanOperation_Shape_0(handle)) as TopoDS.Shape; }
    catch (SEHException) { throw new OpenCascade.Exception(); }

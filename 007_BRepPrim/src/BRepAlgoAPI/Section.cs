@@ -57,7 +57,7 @@ namespace BRepAlgoAPI
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Build()
+  public override void Build()
   {
    try { BRepAlgoAPI_Section_Build_17(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

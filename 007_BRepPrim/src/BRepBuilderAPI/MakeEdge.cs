@@ -53,7 +53,7 @@ namespace BRepBuilderAPI
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual bool IsDone()
+  public override bool IsDone()
   {
    try { return BRepBuilderAPI_MakeEdge_IsDone_47(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

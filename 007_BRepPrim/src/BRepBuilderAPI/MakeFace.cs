@@ -44,7 +44,7 @@ namespace BRepBuilderAPI
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual bool IsDone()
+  public override bool IsDone()
   {
    try { return BRepBuilderAPI_MakeFace_IsDone_26(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

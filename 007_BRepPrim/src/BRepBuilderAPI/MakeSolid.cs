@@ -26,7 +26,7 @@ namespace BRepBuilderAPI
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual bool IsDone()
+  public override bool IsDone()
   {
    try { return BRepBuilderAPI_MakeSolid_IsDone_8(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -26,7 +26,7 @@ namespace BRepFilletAPI
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Build()
+  public override void Build()
   {
    try { BRepFilletAPI_MakeChamfer_Build_28(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -28,7 +28,7 @@ namespace BRepFilletAPI
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Build()
+  public override void Build()
   {
    try { BRepFilletAPI_MakeFillet_Build_36(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

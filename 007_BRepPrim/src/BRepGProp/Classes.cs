@@ -23,8 +23,4 @@ namespace BRepGProp
 	{
 		internal EdgeTool (System.IntPtr h) : base(h){}
 	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(894)] public class Face : OpenCascade.Handle
-	{
-		internal Face (System.IntPtr h) : base(h){}
-	}
 }

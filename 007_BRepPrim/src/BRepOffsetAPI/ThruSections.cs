@@ -26,7 +26,7 @@ namespace BRepOffsetAPI
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Build()
+  public override void Build()
   {
    try { BRepOffsetAPI_ThruSections_Build_15(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -17,7 +17,7 @@ namespace BRepPrimAPI
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Build()
+  public override void Build()
   {
    try { BRepPrimAPI_MakeBox_Build_10(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

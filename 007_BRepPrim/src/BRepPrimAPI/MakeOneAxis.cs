@@ -8,7 +8,7 @@ namespace BRepPrimAPI
   internal MakeOneAxis (System.IntPtr h) : base(h){}
   [DllImport("OCasToDotNet.dll")]
   private static extern void BRepPrimAPI_MakeOneAxis_Build_1(IntPtr handle);
-  public new virtual void Build()
+  public override void Build()
   {
    try { BRepPrimAPI_MakeOneAxis_Build_1(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -61,14 +61,14 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void D0(double U, out gp.Pnt P)
+  public override void D0(double U, out gp.Pnt P)
   {
    try { Geom_BSplineCurve_D0_32(handle, U, out P); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void D1(double U, out gp.Pnt P, out gp.Vec V1)
+  public override void D1(double U, out gp.Pnt P, out gp.Vec V1)
   {
    try { Geom_BSplineCurve_D1_33(handle, U, out P, out V1); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
@@ -82,7 +82,7 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual double FirstParameter()
+  public override double FirstParameter()
   {
    try { return Geom_BSplineCurve_FirstParameter_45(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
@@ -110,7 +110,7 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual double LastParameter()
+  public override double LastParameter()
   {
    try { return Geom_BSplineCurve_LastParameter_53(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
@@ -145,7 +145,7 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Transform(gp.Trsf T)
+  public override void Transform(gp.Trsf T)
   {
    try { Geom_BSplineCurve_Transform_67(handle, T); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -45,21 +45,21 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Bounds(out double U1, out double U2, out double V1, out double V2)
+  public override void Bounds(out double U1, out double U2, out double V1, out double V2)
   {
    try { Geom_BSplineSurface_Bounds_55(handle, out U1, out U2, out V1, out V2); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual bool IsUPeriodic()
+  public override bool IsUPeriodic()
   {
    try { return Geom_BSplineSurface_IsUPeriodic_51(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual bool IsVPeriodic()
+  public override bool IsVPeriodic()
   {
    try { return Geom_BSplineSurface_IsVPeriodic_53(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -35,7 +35,7 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Transform(gp.Trsf T)
+  public override void Transform(gp.Trsf T)
   {
    try { Geom_Circle_Transform_17(handle, T); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -44,7 +44,7 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Transform(gp.Trsf T)
+  public override void Transform(gp.Trsf T)
   {
    try { Geom_Ellipse_Transform_25(handle, T); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -28,14 +28,14 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void D0(double U, out gp.Pnt P)
+  public override void D0(double U, out gp.Pnt P)
   {
    try { Geom_Line_D0_17(handle, U, out P); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void Transform(gp.Trsf T)
+  public override void Transform(gp.Trsf T)
   {
    try { Geom_Line_Transform_22(handle, T); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

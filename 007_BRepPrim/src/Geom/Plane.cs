@@ -28,7 +28,7 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void D1(double U, double V, out gp.Pnt P, out gp.Vec D1U, out gp.Vec D1V)
+  public override void D1(double U, double V, out gp.Pnt P, out gp.Vec D1U, out gp.Vec D1V)
   {
    try { Geom_Plane_D1_21(handle, U, V, out P, out D1U, out D1V); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -36,7 +36,7 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void D0(double U, out gp.Pnt P)
+  public override void D0(double U, out gp.Pnt P)
   {
    try { Geom_TrimmedCurve_D0_14(handle, U, out P); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
@@ -50,14 +50,14 @@ namespace Geom
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual double FirstParameter()
+  public override double FirstParameter()
   {
    try { return Geom_TrimmedCurve_FirstParameter_8(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual double LastParameter()
+  public override double LastParameter()
   {
    try { return Geom_TrimmedCurve_LastParameter_12(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -57,7 +57,7 @@ namespace Geom2d
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual double FirstParameter()
+  public override double FirstParameter()
   {
    try { return Geom2d_BSplineCurve_FirstParameter_47(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
@@ -78,7 +78,7 @@ namespace Geom2d
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual double LastParameter()
+  public override double LastParameter()
   {
    try { return Geom2d_BSplineCurve_LastParameter_55(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

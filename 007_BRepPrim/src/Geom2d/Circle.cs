@@ -19,7 +19,7 @@ namespace Geom2d
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual void D0(double U, out gp.Pnt2d P)
+  public override void D0(double U, out gp.Pnt2d P)
   {
    try { Geom2d_Circle_D0_13(handle, U, out P); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

@@ -39,14 +39,14 @@ namespace Geom2d
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual double FirstParameter()
+  public override double FirstParameter()
   {
    try { return Geom2d_TrimmedCurve_FirstParameter_8(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
-  public new virtual double LastParameter()
+  public override double LastParameter()
   {
    try { return Geom2d_TrimmedCurve_LastParameter_12(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }

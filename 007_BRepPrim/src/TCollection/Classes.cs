@@ -43,10 +43,6 @@ namespace TCollection
 	{
 		internal CompareOfReal (System.IntPtr h) : base(h){}
 	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(374)] public class HAsciiString : Standard.Transient
-	{
-		internal HAsciiString (System.IntPtr h) : base(h){}
-	}
 	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(375)] public class HExtendedString : Standard.Transient
 	{
 		internal HExtendedString (System.IntPtr h) : base(h){}

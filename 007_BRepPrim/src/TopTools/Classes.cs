@@ -51,10 +51,6 @@ namespace TopTools
 	{
 		internal HSequenceOfShape (System.IntPtr h) : base(h){}
 	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(516)] public class ListOfShape : OpenCascade.Handle
-	{
-		internal ListOfShape (System.IntPtr h) : base(h){}
-	}
 	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(517)] public class Array1OfListOfShape : OpenCascade.Handle
 	{
 		internal Array1OfListOfShape (System.IntPtr h) : base(h){}

@@ -15,21 +15,9 @@ namespace TopoDS
 	{
 		internal CompSolid (System.IntPtr h) : base(h){}
 	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(486)] public class Edge : Shape
-	{
-		internal Edge (System.IntPtr h) : base(h){}
-	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(487)] public class Face : Shape
-	{
-		internal Face (System.IntPtr h) : base(h){}
-	}
 	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(488)] public class HShape : Standard.Transient
 	{
 		internal HShape (System.IntPtr h) : base(h){}
-	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(491)] public class Shell : Shape
-	{
-		internal Shell (System.IntPtr h) : base(h){}
 	}
 	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(492)] public class Solid : Shape
 	{
@@ -66,9 +54,5 @@ namespace TopoDS
 	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(501)] public class TWire : TShape
 	{
 		internal TWire (System.IntPtr h) : base(h){}
-	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(503)] public class Wire : Shape
-	{
-		internal Wire (System.IntPtr h) : base(h){}
 	}
 }

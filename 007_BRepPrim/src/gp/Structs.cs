@@ -20,44 +20,12 @@ namespace gp
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
-	public struct Pnt
-	{
-		public double x;
-		public double y;
-		public double z;
-		public Pnt(double x, double y, double z) { this.x = x; this.y = y; this.z = z; }
-	}
-
-	[StructLayout(LayoutKind.Sequential)]
 	public struct Vec
 	{
 		public double x;
 		public double y;
 		public double z;
 		public Vec(double x, double y, double z) { this.x = x; this.y = y; this.z = z; }
-	}
-
-	[StructLayout(LayoutKind.Sequential)]
-	public struct Dir
-	{
-		public double x;
-		public double y;
-		public double z;
-		/// <summary>A unit direction along (x, y, z), as gp_Dir normalises it.</summary>
-		public Dir(double x, double y, double z)
-		{
-			double d = System.Math.Sqrt(x * x + y * y + z * z);
-			if (d <= 2.2250738585072014E-308) throw new OpenCascade.Exception("gp.Dir: null vector");
-			this.x = x / d; this.y = y / d; this.z = z / d;
-		}
-	}
-
-	[StructLayout(LayoutKind.Sequential)]
-	public struct Pnt2d
-	{
-		public double x;
-		public double y;
-		public Pnt2d(double x, double y) { this.x = x; this.y = y; }
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
@@ -91,14 +59,6 @@ namespace gp
 
 	[StructLayout(LayoutKind.Sequential)]
 	public struct Ax2
-	{
-		public Ax1 axis;
-		public Dir vydir;
-		public Dir vxdir;
-	}
-
-	[StructLayout(LayoutKind.Sequential)]
-	public struct Ax3
 	{
 		public Ax1 axis;
 		public Dir vydir;
