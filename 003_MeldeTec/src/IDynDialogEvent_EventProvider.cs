@@ -643,9 +643,18 @@ namespace MeldeTec
         /// </summary>
         public void Dispose()
         {
-            // Runs the cleanup, then suppresses finalization so the cleanup does not run a second
-            // time from the finalizer.
-            Finalize();
+            // Unadvises every sink and releases the connection point, then suppresses finalization.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IDynDialogEvent_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -9,6 +9,33 @@ namespace MeldeTec{
 	[ComImport, Guid("03D82779-7857-11D0-838A-52415348008C"), TypeLibType((short) ((TypeLibTypeFlags.FDual) | (TypeLibTypeFlags.FNonExtensible)))]
 	public interface  IHatchStyleAequiDist : IHatchStyleBase
 	{
+		[DispId(1610809344)]
+		double  Dist
+		{
+			[DispId(1610809344), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+			[DispId(1610809344), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+		[DispId(1610809346)]
+		double  DistOutline
+		{
+			[DispId(1610809346), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+			[DispId(1610809346), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
+		[DispId(1610809348)]
+		short  SpiralFilling
+		{
+			[DispId(1610809348), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+			[DispId(1610809348), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In]
+			set;
+		}
 		[DispId(1610809350), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return : MarshalAs(UnmanagedType.Interface)]
 		ZalviroHatchStyleAequiDist Clone();
 		[DispId(1610809351), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -751,9 +751,17 @@ namespace MeldeTec
 
         public void Dispose()
         {
-            Finalize();
-            // Cleanup has just run through Finalize, so finalization is suppressed to keep it from
-            // running a second time.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (ISelectObjectsActionEvent_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

@@ -89,6 +89,37 @@ namespace MeldeTec
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern uint GetActionBase();
+
+        // IBaseActionEvent_Event: the runtime hands these on to IBaseActionEvent_EventProvider.
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnTerminateEventHandler OnTerminate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnOverloadEventHandler OnOverload;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnEscapeEventHandler OnEscape;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnEnterEventHandler OnEnter;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnProceedEventHandler OnProceed;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnDifferentEventHandler OnDifferent;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnBackSpaceEventHandler OnBackSpace;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnInsertEventHandler OnInsert;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnDeleteEventHandler OnDelete;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnMouseMoveEventHandler OnMouseMove;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnLButtonUpEventHandler OnLButtonUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnLButtonDownEventHandler OnLButtonDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnLButtonDblClkEventHandler OnLButtonDblClk;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnRButtonUpEventHandler OnRButtonUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnRButtonDownEventHandler OnRButtonDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnRButtonDblClkEventHandler OnRButtonDblClk;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnMButtonUpEventHandler OnMButtonUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnMButtonDownEventHandler OnMButtonDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnMButtonDblClkEventHandler OnMButtonDblClk;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnSetCursorEventHandler OnSetCursor;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnTimerEventHandler OnTimer;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_PrePaintEventHandler PrePaint;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_PostPaintEventHandler PostPaint;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern new event IBaseActionEvent_GetTypeEventHandler GetType;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnSetActionEventHandler OnSetAction;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnPopActionEventHandler OnPopAction;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnActivateEventHandler OnActivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnInactivateEventHandler OnInactivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IBaseActionEvent_OnUserEventEventHandler OnUserEvent;
 	}
 
     /// <summary>

@@ -107,6 +107,128 @@ namespace MeldeTec
         /// of the interface it implements.
         /// </summary>
         extern public virtual System.UInt32 GetActionBase();
+
+        // IConstructBaseEvent_Event: the runtime hands these on to IConstructBaseEvent_EventProvider.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnArc(IConstructBaseEvent_OnArcEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnArc(IConstructBaseEvent_OnArcEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnLine(IConstructBaseEvent_OnLineEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnLine(IConstructBaseEvent_OnLineEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnCircle(IConstructBaseEvent_OnCircleEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnCircle(IConstructBaseEvent_OnCircleEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDifferent(IConstructBaseEvent_OnDifferentEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDifferent(IConstructBaseEvent_OnDifferentEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEscape(IConstructBaseEvent_OnEscapeEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEscape(IConstructBaseEvent_OnEscapeEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEnter(IConstructBaseEvent_OnEnterEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEnter(IConstructBaseEvent_OnEnterEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseMove(IConstructBaseEvent_OnMouseMoveEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseMove(IConstructBaseEvent_OnMouseMoveEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnLButtonUp(IConstructBaseEvent_OnLButtonUpEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnLButtonUp(IConstructBaseEvent_OnLButtonUpEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnLButtonDown(IConstructBaseEvent_OnLButtonDownEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnLButtonDown(IConstructBaseEvent_OnLButtonDownEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnPoint(IConstructBaseEvent_OnPointEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnPoint(IConstructBaseEvent_OnPointEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnDist(IConstructBaseEvent_OnDistEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnDist(IConstructBaseEvent_OnDistEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnAngle(IConstructBaseEvent_OnAngleEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnAngle(IConstructBaseEvent_OnAngleEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnNoObject(IConstructBaseEvent_OnNoObjectEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnNoObject(IConstructBaseEvent_OnNoObjectEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnSetAction(IConstructBaseEvent_OnSetActionEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnSetAction(IConstructBaseEvent_OnSetActionEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnPopAction(IConstructBaseEvent_OnPopActionEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnPopAction(IConstructBaseEvent_OnPopActionEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnActivate(IConstructBaseEvent_OnActivateEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnActivate(IConstructBaseEvent_OnActivateEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnInactivate(IConstructBaseEvent_OnInactivateEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnInactivate(IConstructBaseEvent_OnInactivateEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnProceed(IConstructBaseEvent_OnProceedEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnProceed(IConstructBaseEvent_OnProceedEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnGetId(IConstructBaseEvent_OnGetIdEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnGetId(IConstructBaseEvent_OnGetIdEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnTerminate(IConstructBaseEvent_OnTerminateEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnTerminate(IConstructBaseEvent_OnTerminateEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnText(IConstructBaseEvent_OnTextEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnText(IConstructBaseEvent_OnTextEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnUserEvent(IConstructBaseEvent_OnUserEventEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnUserEvent(IConstructBaseEvent_OnUserEventEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnOverload(IConstructBaseEvent_OnOverloadEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnOverload(IConstructBaseEvent_OnOverloadEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnRButtonUp(IConstructBaseEvent_OnRButtonUpEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnRButtonUp(IConstructBaseEvent_OnRButtonUpEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnRButtonDown(IConstructBaseEvent_OnRButtonDownEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnRButtonDown(IConstructBaseEvent_OnRButtonDownEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnPointObject(IConstructBaseEvent_OnPointObjectEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnPointObject(IConstructBaseEvent_OnPointObjectEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEllipse(IConstructBaseEvent_OnEllipseEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEllipse(IConstructBaseEvent_OnEllipseEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEllipseArc(IConstructBaseEvent_OnEllipseArcEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEllipseArc(IConstructBaseEvent_OnEllipseArcEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnXButtonUp(IConstructBaseEvent_OnXButtonUpEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnXButtonUp(IConstructBaseEvent_OnXButtonUpEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnXButtonDown(IConstructBaseEvent_OnXButtonDownEventHandler eventSink);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnXButtonDown(IConstructBaseEvent_OnXButtonDownEventHandler eventSink);
     }
     
     /// <summary>
@@ -276,6 +398,13 @@ namespace MeldeTec
         /// </summary>
         [DispId(1610743815)]
         extern public virtual int Position([In()] [MarshalAs(UnmanagedType.Interface)] ZalviroComplexShape ToTestWith);
+        
+        [DispId(1610743816)]
+        extern public virtual int SimpleShapeCount { get; }
+        
+        [DispId(1610743817)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        extern public virtual ZalviroBorder get_SimpleShapeOutline([In()] int Index);
         
         /// <summary>
         /// Index selects a simple shape within this complex shape; HoleIndex below then selects one

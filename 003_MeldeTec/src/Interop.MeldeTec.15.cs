@@ -223,6 +223,40 @@ namespace MeldeTec
         //     Redo the last undone undo operation (redo is the undo of undo).
         [DispId(1610743869), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Redo();
+
+        // IDrawingEvent_Event: the runtime hands these on to IDrawingEvent_EventProvider.
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_RestoreData(IDrawingEvent_RestoreDataEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_RestoreData(IDrawingEvent_RestoreDataEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_SaveData(IDrawingEvent_SaveDataEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_SaveData(IDrawingEvent_SaveDataEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Closing(IDrawingEvent_ClosingEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Closing(IDrawingEvent_ClosingEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_UserEvent(IDrawingEvent_UserEventEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_UserEvent(IDrawingEvent_UserEventEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GroupAdded(IDrawingEvent_GroupAddedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GroupAdded(IDrawingEvent_GroupAddedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GroupRemoved(IDrawingEvent_GroupRemovedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GroupRemoved(IDrawingEvent_GroupRemovedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforePrint(IDrawingEvent_BeforePrintEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforePrint(IDrawingEvent_BeforePrintEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AfterPrint(IDrawingEvent_AfterPrintEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AfterPrint(IDrawingEvent_AfterPrintEventHandler eventSink);
     }
 
     // Summary:
@@ -337,5 +371,43 @@ namespace MeldeTec
         //     Modifies the range of a user input field
         [DispId(1610743828), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetIntegerRange([In] short ID, [In] int StartValue, [In] int EndValue);
+
+        // IDynDialogEvent_Event: the runtime hands these on to IDynDialogEvent_EventProvider.
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_CoordinateChanged(IDynDialogEvent_CoordinateChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_CoordinateChanged(IDynDialogEvent_CoordinateChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_LengthChanged(IDynDialogEvent_LengthChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_LengthChanged(IDynDialogEvent_LengthChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AngleChanged(IDynDialogEvent_AngleChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AngleChanged(IDynDialogEvent_AngleChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_TextChanged(IDynDialogEvent_TextChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_TextChanged(IDynDialogEvent_TextChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonChanged(IDynDialogEvent_ButtonChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonChanged(IDynDialogEvent_ButtonChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ComboChanged(IDynDialogEvent_ComboChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ComboChanged(IDynDialogEvent_ComboChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonPushed(IDynDialogEvent_ButtonPushedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonPushed(IDynDialogEvent_ButtonPushedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Terminated(IDynDialogEvent_TerminatedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Terminated(IDynDialogEvent_TerminatedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Destroyed(IDynDialogEvent_DestroyedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Destroyed(IDynDialogEvent_DestroyedEventHandler eventSink);
     }
 }

@@ -17,6 +17,12 @@ namespace MeldeTec
     [ComImport]
     public class ZalviroGeoPointClass : IGeoPoint, ZalviroGeoPoint
     {
+        [DispId(1610743808)]
+        public virtual extern double X { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+
+        [DispId(1610743810)]
+        public virtual extern double Y { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: In] set; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610743814)]
         public virtual extern void SetXY([In] double X, [In] double Y);
@@ -172,6 +178,12 @@ namespace MeldeTec
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
 
+        [DispId(1610743808)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+        [DispId(1610743809)]
+        public virtual extern IGeoObject this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610743811)]
         public virtual extern void Add([In][MarshalAs(UnmanagedType.Interface)] IGeoObject GeoObject);
@@ -264,6 +276,40 @@ namespace MeldeTec
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern uint GetActionBase();
+
+        // IFindPathActionEvent_Event: the runtime hands these on to IFindPathActionEvent_EventProvider.
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnPathFound(IFindPathActionEvent_OnPathFoundEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnPathFound(IFindPathActionEvent_OnPathFoundEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnNoPathFound(IFindPathActionEvent_OnNoPathFoundEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnNoPathFound(IFindPathActionEvent_OnNoPathFoundEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnTerminate(IFindPathActionEvent_OnTerminateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnTerminate(IFindPathActionEvent_OnTerminateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnSetAction(IFindPathActionEvent_OnSetActionEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnSetAction(IFindPathActionEvent_OnSetActionEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnPopAction(IFindPathActionEvent_OnPopActionEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnPopAction(IFindPathActionEvent_OnPopActionEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnActivate(IFindPathActionEvent_OnActivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnActivate(IFindPathActionEvent_OnActivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnInactivate(IFindPathActionEvent_OnInactivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnInactivate(IFindPathActionEvent_OnInactivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnUserEvent(IFindPathActionEvent_OnUserEventEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnUserEvent(IFindPathActionEvent_OnUserEventEventHandler eventSink);
     }
 
     /// <summary>
@@ -295,6 +341,68 @@ namespace MeldeTec
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern uint GetActionBase();
+
+        // IFindBorderActionEvent_Event: the runtime hands these on to IFindBorderActionEvent_EventProvider.
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnBorderFound(IFindBorderActionEvent_OnBorderFoundEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnBorderFound(IFindBorderActionEvent_OnBorderFoundEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnNoBorderFound(IFindBorderActionEvent_OnNoBorderFoundEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnNoBorderFound(IFindBorderActionEvent_OnNoBorderFoundEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnTerminate(IFindBorderActionEvent_OnTerminateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnTerminate(IFindBorderActionEvent_OnTerminateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnSetAction(IFindBorderActionEvent_OnSetActionEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnSetAction(IFindBorderActionEvent_OnSetActionEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnPopAction(IFindBorderActionEvent_OnPopActionEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnPopAction(IFindBorderActionEvent_OnPopActionEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnActivate(IFindBorderActionEvent_OnActivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnActivate(IFindBorderActionEvent_OnActivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnInactivate(IFindBorderActionEvent_OnInactivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnInactivate(IFindBorderActionEvent_OnInactivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnUserEvent(IFindBorderActionEvent_OnUserEventEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnUserEvent(IFindBorderActionEvent_OnUserEventEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEscape(IFindBorderActionEvent_OnEscapeEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEscape(IFindBorderActionEvent_OnEscapeEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEnter(IFindBorderActionEvent_OnEnterEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEnter(IFindBorderActionEvent_OnEnterEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseMove(IFindBorderActionEvent_OnMouseMoveEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseMove(IFindBorderActionEvent_OnMouseMoveEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnLButtonUp(IFindBorderActionEvent_OnLButtonUpEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnLButtonUp(IFindBorderActionEvent_OnLButtonUpEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnLButtonDown(IFindBorderActionEvent_OnLButtonDownEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnLButtonDown(IFindBorderActionEvent_OnLButtonDownEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnRButtonUp(IFindBorderActionEvent_OnRButtonUpEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnRButtonUp(IFindBorderActionEvent_OnRButtonUpEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnRButtonDown(IFindBorderActionEvent_OnRButtonDownEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnRButtonDown(IFindBorderActionEvent_OnRButtonDownEventHandler eventSink);
     }
 
     [Guid("03D82779-7857-11D0-838A-5241534800CD")]

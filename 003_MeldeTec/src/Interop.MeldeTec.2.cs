@@ -1244,11 +1244,21 @@ namespace MeldeTec {
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)a;
         }
         /// <summary>
-        /// Calls this class's Finalize member directly, then tells the garbage collector not to run
-        /// the finalizer for this instance afterwards.
+        /// Unadvises every sink and releases the connection point, then tells the garbage collector
+        /// not to run the finalizer for this instance.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IBaseActionEvent_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }

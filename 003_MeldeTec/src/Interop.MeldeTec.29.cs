@@ -34,6 +34,10 @@ namespace MeldeTec
     [ComImport, Guid("03D82779-7857-11D0-838A-524153480030"), TypeLibType(0x1040), DefaultMember("XY")]
     public interface IGeoPoint
     {
+        [DispId(0x60020000)]
+        double X { [DispId(0x60020000)] get; [DispId(0x60020000)] [param: In] set; }
+        [DispId(0x60020002)]
+        double Y { [DispId(0x60020002)] get; [DispId(0x60020002)] [param: In] set; }
         [DispId(0x60020006)]
         void SetXY([In] double X, [In] double Y);
         [DispId(0x60020007)]
@@ -206,6 +210,10 @@ namespace MeldeTec
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
+        [DispId(0x60020000)]
+        int Count { [DispId(0x60020000)] get; }
+        [DispId(0x60020001)]
+        MeldeTec.IGeoObject this[[In] int Index] { [DispId(0x60020001)] get; }
         [DispId(0x60020003)]
         void Add([In, MarshalAs(UnmanagedType.Interface)] MeldeTec.IGeoObject GeoObject);
         [DispId(0x60020004)]

@@ -2064,11 +2064,18 @@ namespace MeldeTec
 		}
 		public void Dispose()
 		{
-			// This runs the finalizer's cleanup right away instead of leaving it to the garbage
-			// collector.
-			this.Finalize();
-			// Suppressing finalization afterwards keeps that cleanup from running a second time
-			// when the object is collected.
+			// Unadvises every sink and releases the connection point right away.
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (IBaseActionEvent_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -619,9 +619,18 @@ namespace MeldeTec
 
         public void Dispose()
         {
-            // Calls Finalize directly, then SuppressFinalize so the runtime does not call it a
-            // second time.
-            this.Finalize();
+            // Unadvises every sink and releases the connection point.
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (IZalviroAppEvent_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
             return;
         }
@@ -690,8 +699,18 @@ namespace MeldeTec
 
         public void Dispose()
         {
-            // Calls Finalize directly, then suppresses the runtime's later call to it.
-            this.Finalize();
+            // Unadvises every sink and releases the connection point.
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IZalviroAppCtrlEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
             return;
         }

@@ -177,6 +177,15 @@ namespace MeldeTec
         [DispId(1610743842)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void RemoveZalviroAppEventSinkDirect([In()] [MarshalAs(UnmanagedType.Interface)] IZalviroAppEventDirect EventSink);
+
+        // IZalviroAppEvent_Event: the runtime hands these on to IZalviroAppEvent_EventProvider.
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IZalviroAppEvent_OnShowPropertyPageEventHandler OnShowPropertyPage;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IZalviroAppEvent_GetPropertyPagesToHideEventHandler GetPropertyPagesToHide;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IZalviroAppEvent_GetPropertyPageToInsertEventHandler GetPropertyPageToInsert;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IZalviroAppEvent_OnPropertyPageDoneEventHandler OnPropertyPageDone;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IZalviroAppEvent_AboutToConstructEventHandler AboutToConstruct;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IZalviroAppEvent_FilterCommandEventHandler FilterCommand;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event IZalviroAppEvent_HatchStyleManagerDoModalEventHandler HatchStyleManagerDoModal;
     }
     
     /// <summary>

@@ -146,6 +146,36 @@ namespace MeldeTec {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short DoModalDialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ZalviroDrawing Drawing);
         
+                /// <summary>
+        /// implements ZalviroArc.Center
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
+        public virtual extern ZalviroGeoPoint Center { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] set; }
+        
+        /// <summary>
+        /// implements ZalviroArc.Radius
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
+        public virtual extern double Radius { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In()] set; }
+        
+        /// <summary>
+        /// implements ZalviroArc.StartAngle
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610809348)]
+        public virtual extern double StartAngle { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In()] set; }
+        
+        /// <summary>
+        /// implements ZalviroArc.EndAngle
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610809350)]
+        public virtual extern double EndAngle { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In()] set; }
+        
+        /// <summary>
+        /// implements ZalviroArc.Dir
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1610809352)]
+        public virtual extern short Dir { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [param: System.Runtime.InteropServices.In()] set; }
+        
         /// <summary>
         /// implements ZalviroArc.ThreePoints
         /// </summary>

@@ -11,6 +11,7 @@ namespace MeldeTec
     /// Paired add_/remove_ methods, one pair per event of the group's outgoing interface, named
     /// like C# event accessors. Not exposed to COM itself.
     /// </summary>
+    [ComEventInterface(typeof(IGroupEvent), typeof(IGroupEvent_EventProvider))]
     [TypeLibType(((short)0x1040))]
     [ComVisible(false)]
     internal interface IGroupEvent_Event

@@ -427,6 +427,20 @@ namespace MeldeTec
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern uint GetActionBase();
+
+        // ISelectObjectsActionEvent_Event: the runtime hands these on to ISelectObjectsActionEvent_EventProvider.
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_RButtonHitEventHandler RButtonHit;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_StartDragEventHandler StartDrag;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_CursorOverObjectsEventHandler CursorOverObjects;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_SelChangedEventHandler SelChanged;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_HitObjectsEventHandler HitObjects;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_OnTerminateEventHandler OnTerminate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_OnSetActionEventHandler OnSetAction;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_OnPopActionEventHandler OnPopAction;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_OnActivateEventHandler OnActivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_OnInactivateEventHandler OnInactivate;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_DownInsideSelRectEventHandler DownInsideSelRect;
+        [method: MethodImpl(MethodImplOptions.InternalCall)] public virtual extern event ISelectObjectsActionEvent_OnUserEventEventHandler OnUserEvent;
     }
 }
 

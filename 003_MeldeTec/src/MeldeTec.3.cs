@@ -194,6 +194,16 @@ namespace MeldeTec
         int EnumPrimitive([In, MarshalAs(UnmanagedType.IUnknown)] object Sink);
         [DispId(0x60020015), MethodImpl(MethodImplOptions.InternalCall)]
         short DoModalDialog([In, MarshalAs(UnmanagedType.Interface)] ZalviroDrawing Drawing);
+        [DispId(0x60030000)]
+        ZalviroGeoPoint Center { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x60030002)]
+        double Radius { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)] [param: In] set; }
+        [DispId(0x60030004)]
+        double StartAngle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)] [param: In] set; }
+        [DispId(0x60030006)]
+        double EndAngle { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)] [param: In] set; }
+        [DispId(0x60030008)]
+        short Dir { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)] [param: In] set; }
         /// <summary>
         /// The arc builders return a short status instead of throwing, so callers must check the
         /// value.

@@ -64,6 +64,11 @@ namespace MeldeTec
         /// </summary>
         [DispId(0x60070007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int Position([In, MarshalAs(UnmanagedType.Interface)] MeldeTec.ZalviroComplexShape ToTestWith);
+        [DispId(0x60070008)]
+        int SimpleShapeCount { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60070008)] get; }
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60070009)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        MeldeTec.ZalviroBorder get_SimpleShapeOutline([In] int Index);
         /// <summary>
         /// SpecialName marks this as the getter of an indexed property. Index selects a simple
         /// shape, and the companion getter below needs both that index and a hole index below this

@@ -280,6 +280,52 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743848)]
         public virtual extern void UseExtendedEvents([In] int use);
+
+        // IGroupEvent_Event: the runtime hands these on to IGroupEvent_EventProvider.
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GeoObjectWillChange(IGroupEvent_GeoObjectWillChangeEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GeoObjectWillChange(IGroupEvent_GeoObjectWillChangeEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GeoObjectChanged(IGroupEvent_GeoObjectChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GeoObjectChanged(IGroupEvent_GeoObjectChangedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GeoObjectWillChangeAttr(IGroupEvent_GeoObjectWillChangeAttrEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GeoObjectWillChangeAttr(IGroupEvent_GeoObjectWillChangeAttrEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GeoObjectChangedAttr(IGroupEvent_GeoObjectChangedAttrEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GeoObjectChangedAttr(IGroupEvent_GeoObjectChangedAttrEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GeoObjectAdded(IGroupEvent_GeoObjectAddedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GeoObjectAdded(IGroupEvent_GeoObjectAddedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GeoObjectRemoved(IGroupEvent_GeoObjectRemovedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GeoObjectRemoved(IGroupEvent_GeoObjectRemovedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GeoObjectWillActivate(IGroupEvent_GeoObjectWillActivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GeoObjectWillActivate(IGroupEvent_GeoObjectWillActivateEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_GeoObjectsAdded(IGroupEvent_GeoObjectsAddedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_GeoObjectsAdded(IGroupEvent_GeoObjectsAddedEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PrePaint(IGroupEvent_PrePaintEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PrePaint(IGroupEvent_PrePaintEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_PostPaint(IGroupEvent_PostPaintEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PostPaint(IGroupEvent_PostPaintEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_FindNearestSnapPoint(IGroupEvent_FindNearestSnapPointEventHandler eventSink);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_FindNearestSnapPoint(IGroupEvent_FindNearestSnapPointEventHandler eventSink);
     }
 
     /// <summary>
@@ -292,6 +338,39 @@ namespace MeldeTec
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ZalviroHatchStyleAequiDistClass : IHatchStyleAequiDist, ZalviroHatchStyleAequiDist, IHatchStyleBase
     {
+        [DispId(1610809344)]
+        public virtual extern double Dist
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809346)]
+        public virtual extern double DistOutline
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1610809348)]
+        public virtual extern short SpiralFilling
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
         /// <summary>
         /// Kind is implemented only explicitly and has only a getter, so it can be read only
         /// through an IHatchStyleBase reference and cannot be set from managed code.

@@ -99,6 +99,12 @@ namespace MeldeTec
         [DispId(1610743829)]
         public virtual extern short DoModalDialog([In, MarshalAs(UnmanagedType.Interface)] ZalviroDrawing Drawing);
 
+        [DispId(1610809344)]
+        public virtual extern ZalviroGeoPoint StartPoint { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1610809346)]
+        public virtual extern ZalviroGeoPoint EndPoint { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
         /// <summary>
         /// The line builders below replace the line's current geometry in place rather than
         /// returning a new object.

@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using CADability;
+using CADability.Attribute;
+using CADability.Curve2D;
+using CADability.GeoObject;
+using CADability.Shapes;
+using ShapeFiller;
+using Xunit;
+using M = MeldeTec;
+
+namespace Tests
+{
+    public class FillerTests
+    {
+        // host objects answering only the members the Filler calls (as in example/Part008.cs)
+        sealed class Host : RealProxy
+        {
+            readonly Func<string, object[], object> call;
+            Host(Type t, Func<string, object[], object> call) : base(t) { this.call = call; }
+            public static T Make<T>(Func<string, object[], object> call) => (T)new Host(typeof(T), call).GetTransparentProxy();
+            public override IMessage Invoke(IMessage msg)
+            {
+                var m = (IMethodCallMessage)msg;
+                object[] a = m.Args;
+                object r = call(m.MethodName, a);
+                Type t = ((System.Reflection.MethodInfo)m.MethodBase).ReturnType;
+                return new ReturnMessage(t.IsPrimitive ? Convert.ChangeType(r, t) : r, a, a.Length, m.LogicalCallContext, m);
+            }
+        }
+        static M.ZalviroGeoPoint Pt(double x, double y) => Host.Make<M.ZalviroGeoPoint>((n, a) => n == "get_X" ? x : y);
+
+        // a polygon border (cx, cy, r: its segments are arcs around that centre)
+        static M.ZalviroBorder Border(double[] xy, double cx = 0, double cy = 0, double r = 0)
+        {
+            int at = -1, count = xy.Length / 2;
+            var it = Host.Make<M.IBorderIterator>((n, a) =>
+            {
+                if (++at >= count) return (short)0;
+                a[0] = Pt(xy[2 * at], xy[2 * at + 1]);
+                a[1] = Pt(xy[(2 * at + 2) % xy.Length], xy[(2 * at + 3) % xy.Length]);
+                a[2] = r;
+                return (short)1;
+            });
+            return Host.Make<M.ZalviroBorder>((n, a) =>
+            {
+                if (n == "GetSegmentIterator") { at = -1; return it; }
+                a[3] = Pt(cx, cy); a[4] = r;
+                return null;
+            });
+        }
+        static M.ZalviroBorder Rect(double w, double h) => Border(new[] { 0, 0, w, 0, w, h, 0, h });
+        // a circle of four quarter arcs, counterclockwise or clockwise
+        static M.ZalviroBorder Circle(double cx, double cy, double r, bool ccw = true)
+        {
+            var xy = new[] { cx + r, cy, cx, cy + r, cx - r, cy, cx, cy - r };
+            return Border(ccw ? xy : new[] { cx + r, cy, cx, cy - r, cx - r, cy, cx, cy + r }, cx, cy, r);
+        }
+        static M.IComplexShape Complex(M.ZalviroBorder outline, M.ZalviroBorder hole) => Host.Make<M.IComplexShape>((n, a) =>
+            n == "get_SimpleShapeCount" || n == "get_SimpleShapeHolesCount" ? 1 : n == "get_SimpleShapeOutline" ? outline : (object)hole);
+        static M.IHatchStyleAequiDist Style(double dist, double first, short spiral = 0) => Host.Make<M.IHatchStyleAequiDist>((n, a) =>
+            n == "get_Name" ? "c" : n == "get_Dist" ? dist : n == "get_DistOutline" ? first : (object)spiral);
+        static M.IGeoObject Line(double x0, double y0, double x1, double y1) =>
+            Host.Make<M.ILine>((n, a) => n == "get_StartPoint" ? Pt(x0, y0) : Pt(x1, y1));
+        static M.IGeoObject Arc(double cx, double cy, double r, double start, double end, short dir) => Host.Make<M.IArc>((n, a) =>
+            n == "get_Center" ? Pt(cx, cy) : n == "get_Radius" ? r : n == "get_StartAngle" ? start : n == "get_EndAngle" ? end : (object)dir);
+        static M.IGeoObjectList List(params M.IGeoObject[] items) => Host.Make<M.IGeoObjectList>((n, a) => ((IEnumerable<M.IGeoObject>)items).GetEnumerator());
+        static M.IGeoObjectList RectLines(double w, double h, double gap = 0) =>
+            List(Line(0, 0, w, 0), Line(w, 0, w, h), Line(w, h, 0, h), Line(0, h, 0, gap));
+
+        static Filler Make(double dist = 5, double first = 5, short spiral = 0) => new Filler { HatchStyle = Style(dist, first, spiral) };
+
+        [Fact]
+        public void SetShape_FromBorderBordersComplexShapeOrList_SetsOutlineAndHoles()
+        {
+            var f = new Filler();
+            Assert.Equal(0, f.GetOutlineCount()); // before any shape
+            f.SetShape(Rect(100, 60));
+            Assert.Equal(1, f.GetOutlineCount());
+            f.SetShape(new M.IBorder[] { Circle(50, 30, 10), Rect(100, 60) });
+            Assert.Equal(2, f.GetOutlineCount());
+            f.Shape = Complex(Rect(100, 60), Circle(50, 30, 10));
+            Assert.Equal(2, f.GetOutlineCount());
+            var objects = List(Line(0, 0, 100, 0), Line(100, 0, 100, 60), Line(100, 60, 0, 60), Line(0, 60, 0, 0),
+                Arc(50, 30, 10, 0, Math.PI, 1), Arc(50, 30, 10, Math.PI, 0, 1));
+            f.SetShape(objects);
+            Assert.Equal(2, f.GetOutlineCount());
+        }
+
+        [Fact]
+        public void HatchStyle_SpiralFilling_JoinsTheRingsIntoOnePath()
+        {
+            var f = Make(spiral: 1);
+            f.SetShape(Rect(100, 60));
+            Assert.Equal(1, f.SpiralMode);
+            Assert.Equal(1, f.GetResult());
+            f.SpiralMode = 0;
+            Assert.Equal(5, f.GetResult());
+        }
+
+        [Fact]
+        public void GetResult_RingsEveryDistanceUntilTheInsideIsUsedUp()
+        {
+            var f = Make();
+            f.SetShape(Rect(100, 60)); // rings at 5, 10, ..., 25; at 30 nothing is left
+            Assert.Equal(5, f.GetResult());
+            Assert.Equal(1, f.GetOutlineCount());
+        }
+
+        [Fact]
+        public void Shape_HoleAgainstTheOutlinesTurn_IsDropped()
+        {
+            var f = Make();
+            f.Shape = Complex(Rect(100, 60), Circle(50, 30, 10, ccw: false));
+            Assert.Equal(1, f.GetOutlineCount());
+            f.Shape = Complex(Rect(100, 60), Circle(50, 30, 10));
+            Assert.Equal(2, f.GetOutlineCount());
+        }
+
+        [Fact]
+        public void SetShape_List_GapWiderThanMaxGapClosesNoBorder()
+        {
+            var f = new Filler();
+            f.SetShape(RectLines(100, 60, gap: 0.5));
+            Assert.Equal(0, f.GetOutlineCount());
+            f.MaxGap = 1;
+            f.SetShape(RectLines(100, 60, gap: 0.5));
+            Assert.Equal(1, f.GetOutlineCount());
+        }
+
+        // the contour rules of the CADability replacement that GetResult rests on
+        static List<ICurve2D[]> Fill(HatchStyleContour style, params Border[] borders)
+        {
+            Hatch h = Hatch.Construct();
+            h.Plane = Plane.XYPlane;
+            h.HatchStyle = style;
+            h.CompoundShape = new CompoundShape(new[] { new SimpleShape(borders[0], borders.Skip(1).ToArray()) });
+            h.Recalc();
+            return Enumerable.Range(0, h.Children.Count).Select(i => h.Children[i] is Path p ? p.Curves : new[] { (ICurve)h.Children[i] })
+                .Select(cs => cs.Select(c => c.GetProjectedCurve(Plane.XYPlane)).ToArray()).ToList();
+        }
+        static Border RectBorder(double w, double h)
+        {
+            var p = new[] { new GeoPoint2D(0, 0), new GeoPoint2D(w, 0), new GeoPoint2D(w, h), new GeoPoint2D(0, h) };
+            return new Border(p.Select((q, i) => (ICurve2D)new Line2D(q, p[(i + 1) % 4])).ToArray());
+        }
+
+        [Fact]
+        public void Recalc_FirstRingAtFirstDistanceThenEveryLineDistance_AroundHolesAsArcs()
+        {
+            var hole = new Border(new ICurve2D[] { new Arc2D(new GeoPoint2D(50, 30), 5, new GeoPoint2D(55, 30), new GeoPoint2D(45, 30), true),
+                new Arc2D(new GeoPoint2D(50, 30), 5, new GeoPoint2D(45, 30), new GeoPoint2D(55, 30), true) });
+            var rings = Fill(new HatchStyleContour { FirstDistance = 2, LineDistance = 4 }, RectBorder(100, 60), hole);
+            double MinX(ICurve2D[] r) => r.OfType<Line2D>().Min(l => Math.Min(l.StartPoint.x, l.EndPoint.x));
+            Assert.Equal(new[] { 2.0, 6, 10 }, rings.Where(r => r.All(c => c is Line2D)).Take(3).Select(r => Math.Round(MinX(r), 6)));
+            Arc2D around = rings.Where(r => r.Length == 1).Select(r => r[0]).OfType<Arc2D>().First();
+            Assert.Equal(7, around.Radius, 6); // the hole's radius plus the first distance
+            Assert.Equal(2 * Math.PI, around.SweepAngle, 6);
+        }
+
+        [Fact]
+        public void Recalc_CounterClockAndInbound_SetDirectionAndOrder()
+        {
+            double Area(ICurve2D[] r) => r.OfType<Line2D>().Sum(l => l.StartPoint.x * l.EndPoint.y - l.EndPoint.x * l.StartPoint.y) / 2;
+            var inbound = Fill(new HatchStyleContour { FirstDistance = 5, LineDistance = 5 }, RectBorder(100, 60));
+            Assert.All(inbound, r => Assert.True(Area(r) > 0));
+            Assert.True(Area(inbound[0]) > Area(inbound[1]));
+            var outbound = Fill(new HatchStyleContour { FirstDistance = 5, LineDistance = 5, Inbound = false, CounterClock = false }, RectBorder(100, 60));
+            Assert.All(outbound, r => Assert.True(Area(r) < 0));
+            Assert.True(Area(outbound[0]) > Area(outbound[1])); // smallest (least negative) first
+        }
+
+        [Fact]
+        public void Recalc_CutHoleMode_LeavesOpenPiecesFirstDistanceClearOfTheHole()
+        {
+            var q = new[] { new GeoPoint2D(44, 24), new GeoPoint2D(56, 24), new GeoPoint2D(56, 36), new GeoPoint2D(44, 36) };
+            var hole = new Border(q.Select((p, i) => (ICurve2D)new Line2D(p, q[(i + 1) % 4])).ToArray());
+            var rings = Fill(new HatchStyleContour { FirstDistance = 5, LineDistance = 5, HoleMode = HatchStyleContour.EHoleMode.Cut }, RectBorder(100, 60), hole);
+            var open = rings.Where(r => r.All(c => c is Line2D) && Dist(((Line2D)r[0]).StartPoint, ((Line2D)r[r.Length - 1]).EndPoint) > 1e-6).SelectMany(r => r.Cast<Line2D>()).ToList();
+            Assert.NotEmpty(open);
+            double ToHole(GeoPoint2D p) => Dist(new GeoPoint2D(Math.Max(44, Math.Min(56, p.x)), Math.Max(24, Math.Min(36, p.y))), p);
+            Assert.All(open, l => Assert.True(new[] { l.StartPoint, l.EndPoint, new GeoPoint2D((l.StartPoint.x + l.EndPoint.x) / 2, (l.StartPoint.y + l.EndPoint.y) / 2) }.Min(ToHole) > 4.99));
+        }
+        static double Dist(GeoPoint2D a, GeoPoint2D b) => Math.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y));
+    }
+}
