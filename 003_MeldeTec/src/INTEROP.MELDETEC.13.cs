@@ -94,6 +94,10 @@ namespace MeldeTec
         /// block belongs to the shared geometry-object members and the 0x6003xxxx block to the
         /// circle constructors.
         /// </summary>
+        [DispId(0x60030000)]
+        public virtual extern ZalviroGeoPoint Center { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x60030002)]
+        public virtual extern double Radius { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x60030004)]
         public virtual extern void TwoPointsOpp([In, MarshalAs(UnmanagedType.Interface)] ZalviroGeoPoint p1, [In, MarshalAs(UnmanagedType.Interface)] ZalviroGeoPoint p2);

@@ -6,7 +6,7 @@ namespace ShapeFiller
 {
     /// <summary>
     /// Turns the host's drawing objects into CADability objects on the XY plane: lines into lines,
-    /// arcs into circular arcs. Other objects are left out.
+    /// arcs into circular arcs, circles into full circles. Other objects are left out.
     /// </summary>
     public static class ImportCondor4
     {
@@ -30,6 +30,12 @@ namespace ShapeFiller
                     if (sweep <= 0) sweep += 2 * Math.PI;
                     Ellipse e = Ellipse.Construct();
                     e.SetArcPlaneCenterRadiusAngles(Plane.XYPlane, new GeoPoint(arc.Center.X, arc.Center.Y, 0.0), arc.Radius, arc.StartAngle, arc.Dir == 0 ? -sweep : sweep);
+                    res.Add(e);
+                }
+                else if (o is MeldeTec.ICircle circle)
+                {
+                    Ellipse e = Ellipse.Construct();
+                    e.SetArcPlaneCenterRadiusAngles(Plane.XYPlane, new GeoPoint(circle.Center.X, circle.Center.Y, 0.0), circle.Radius, 0.0, 2 * Math.PI);
                     res.Add(e);
                 }
             }

@@ -67,6 +67,8 @@ namespace Tests
             Host.Make<M.ILine>((n, a) => n == "get_StartPoint" ? Pt(x0, y0) : Pt(x1, y1));
         static M.IGeoObject Arc(double cx, double cy, double r, double start, double end, short dir) => Host.Make<M.IArc>((n, a) =>
             n == "get_Center" ? Pt(cx, cy) : n == "get_Radius" ? r : n == "get_StartAngle" ? start : n == "get_EndAngle" ? end : (object)dir);
+        static M.IGeoObject FullCircle(double cx, double cy, double r) =>
+            Host.Make<M.ICircle>((n, a) => n == "get_Center" ? Pt(cx, cy) : (object)r);
         static M.IGeoObjectList List(params M.IGeoObject[] items) => Host.Make<M.IGeoObjectList>((n, a) => ((IEnumerable<M.IGeoObject>)items).GetEnumerator());
         static M.IGeoObjectList RectLines(double w, double h, double gap = 0) =>
             List(Line(0, 0, w, 0), Line(w, 0, w, h), Line(w, h, 0, h), Line(0, h, 0, gap));
@@ -85,9 +87,9 @@ namespace Tests
             f.Shape = Complex(Rect(100, 60), Circle(50, 30, 10));
             Assert.Equal(2, f.GetOutlineCount());
             var objects = List(Line(0, 0, 100, 0), Line(100, 0, 100, 60), Line(100, 60, 0, 60), Line(0, 60, 0, 0),
-                Arc(50, 30, 10, 0, Math.PI, 1), Arc(50, 30, 10, Math.PI, 0, 1));
+                Arc(50, 30, 10, 0, Math.PI, 1), Arc(50, 30, 10, Math.PI, 0, 1), FullCircle(20, 30, 5));
             f.SetShape(objects);
-            Assert.Equal(2, f.GetOutlineCount());
+            Assert.Equal(3, f.GetOutlineCount());
         }
 
         [Fact]
