@@ -1,0 +1,22 @@
+// Stand-in for the native OCasToDotNet library (see OCasToDotNet.hxx): TCollection strings.
+#include "OCasToDotNet.hxx"
+
+#include <TCollection_AsciiString.hxx>
+#include <TCollection_ExtendedString.hxx>
+#include <TCollection_HAsciiString.hxx>
+
+OCN_EXPORT void* TCollection_AsciiString_Create_1(const char* s)
+{
+  OCN_TRY return ocn::make<TCollection_AsciiString>(ocn::cid::TCollection_AsciiString, s); OCN_END(nullptr)
+}
+OCN_EXPORT void* TCollection_ExtendedString_Create_11(void* a)
+{
+  OCN_TRY
+    return ocn::make<TCollection_ExtendedString>(ocn::cid::TCollection_ExtendedString, ocn::val<TCollection_AsciiString>(a));
+  OCN_END(nullptr)
+}
+OCN_EXPORT void* TCollection_HAsciiString_Create_1(const char* s) { OCN_TRY return ocn::ref(new TCollection_HAsciiString(s)); OCN_END(nullptr) }
+OCN_EXPORT const char* TCollection_HAsciiString_ToCString_57(void* h)
+{
+  OCN_TRY return ocn::hnd<TCollection_HAsciiString>(h)->ToCString(); OCN_END(nullptr)
+}
