@@ -1674,7 +1674,11 @@ namespace evrilix.ListLabel13.Dom
         // The recast wrapper shares this item's parent and handle, so the copy it makes lands in
         // the same model entry.
         var destination = ListLabelDomHelper.SafeFormatterCast(this);
-        (destination as ListLabelDomPropertyOutputFormatterBase).CopyFrom(source);
+        // A type the cast doesn't map gives back this item's own type: copy plainly then.
+        if (ListLabelDomHelper.ItemsAreOfEqualType(destination, this))
+          base.CopyFrom(source);
+        else
+          (destination as ListLabelDomPropertyOutputFormatterBase).CopyFrom(source);
       }
     }
   }
