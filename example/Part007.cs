@@ -28,7 +28,7 @@ namespace Example
             {
                 BRepSweep.Revol rv = new BRepSweep.Revol(s, ref axis, angle, false);
                 gp.Ax1 a = rv.Axe();
-                Console.WriteLine("2. sweep of a {0}: {1} from {2} to {3}, axis ({4}, {5}, {6}), angle {7:0.####}", s.GetType().Name,
+                Console.WriteLine("2. sweep of the {0}: {1} from {2} to {3}, axis ({4}, {5}, {6}), angle {7:0.####}", s.GetType().Name,
                     rv.Shape().GetType().Name, rv.FirstShape().GetType().Name, rv.LastShape().GetType().Name, a.vdir.x, a.vdir.y, a.vdir.z, rv.Angle());
             }
 
@@ -61,9 +61,11 @@ namespace Example
 
             // 6. The solid written as VRML, and a path that can't be written.
             VrmlAPI.Writer w = new VrmlAPI.Writer();
-            w.SetRepresentation(VrmlAPI.RepresentationOfShape.WireFrameRepresentation);
+            w.SetRepresentation(VrmlAPI.RepresentationOfShape.ShadedRepresentation);
             w.Write(solid, vrml);
-            Console.WriteLine("6. {0}: \"{1}\", {2} bytes, representation {3}", vrml, File.ReadAllLines(vrml)[0], new FileInfo(vrml).Length, w.GetRepresentation());
+            string text = File.ReadAllText(vrml);
+            Console.WriteLine("6. {0}: \"{1}\", {2} bytes, representation {3}, {4} face set(s)", vrml, text.Substring(0, text.IndexOf('\n')), text.Length,
+                w.GetRepresentation(), text.Split(new[] { "IndexedFaceSet" }, StringSplitOptions.None).Length - 1);
             try { w.Write(solid, Path.Combine(vrml, "no", "such.wrl")); }
             catch (OpenCascade.Exception x) { Console.WriteLine("   unwritable path: {0}", x.Message); }
 

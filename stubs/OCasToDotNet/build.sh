@@ -8,9 +8,10 @@ cd "$(dirname "$0")"
 mkdir -p build/obj
 CXX=${CXX:-g++}
 FLAGS="-std=c++17 -O1 -g0 -fPIC -fvisibility=hidden -I/usr/include/opencascade -Wno-deprecated-declarations"
-LIBS="-lTKernel -lTKMath -lTKG2d -lTKG3d -lTKGeomBase -lTKBRep -lTKGeomAlgo -lTKTopAlgo -lTKPrim -lTKOffset
-      -lTKShHealing -lTKLCAF -lTKCAF -lTKCDF -lTKXCAF -lTKVRML -lTKXSBase -lTKSTEPBase -lTKSTEPAttr -lTKSTEP209 -lTKSTEP
-      -lTKIGES -lTKXDESTEP -lTKXDEIGES -lTKSTL -lTKMesh -ldl"
+# Every OCCT toolkit installed (libTK*.so); --as-needed keeps only those the entry points use, so a
+# new src/<Package>.cpp needs no change here.
+LIBDIR=/usr/lib/$($CXX -dumpmachine)
+LIBS=$(for l in "$LIBDIR"/libTK*.so; do b=$(basename "$l" .so); echo -n " -l${b#lib}"; done)
 pids=()
 for src in src/*.cpp; do
   obj=build/obj/$(basename "${src%.cpp}").o
@@ -21,10 +22,11 @@ for src in src/*.cpp; do
 done
 for p in "${pids[@]}"; do wait "$p"; done
 out=build/OCasToDotNet.dll
+gone=0
 for obj in build/obj/*.o; do
   src=src/$(basename "${obj%.o}").cpp
-  [ -f "$src" ] || rm -f "$obj"   # object of a source that is gone
+  [ -f "$src" ] || { rm -f "$obj"; gone=1; }   # object of a source that is gone
 done
-if [ ! -f "$out" ] || [ -n "$(find build/obj -name '*.o' -newer "$out")" ] || [ ${#pids[@]} -gt 0 ]; then
-  $CXX -shared -o "$out" build/obj/*.o -L/usr/lib/$(gcc -dumpmachine) $LIBS
+if [ ! -f "$out" ] || [ $gone = 1 ] || [ -n "$(find build/obj -name '*.o' -newer "$out")" ]; then
+  $CXX -shared -o "$out" build/obj/*.o -L"$LIBDIR" -Wl,--as-needed $LIBS -ldl
 fi

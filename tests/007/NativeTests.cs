@@ -152,15 +152,16 @@ namespace Tests
 	public class NativeVrmlWriterTests
 	{
 		[Fact]
-		public void WritesVrml1AndReportsAnUnwritablePath()
+		public void WritesShadedVrml1AndReportsAnUnwritablePath()
 		{
-			gp.Ax1 z = Occ.Frame(0).axis;
-			TopoDS.Shape edge = new BRepSweep.Revol(Occ.Vertex(1, 0, 0), ref z, false).Shape();
+			TopoDS.Face face = Occ.Square(1, 0, new BRepPrim.Builder());
 			string file = Path.Combine(Path.GetTempPath(), "native-vrml-test.wrl");
 			var w = new VrmlAPI.Writer();
-			w.Write(edge, file);
+			w.SetRepresentation(VrmlAPI.RepresentationOfShape.ShadedRepresentation);
+			w.Write(face, file);
 			Assert.Equal("#VRML V1.0 ascii", File.ReadAllLines(file)[0]);
-			Assert.Throws<OpenCascade.Exception>(() => w.Write(edge, Path.Combine(file, "x.wrl")));
+			Assert.Contains("IndexedFaceSet", File.ReadAllText(file));
+			Assert.Throws<OpenCascade.Exception>(() => w.Write(face, Path.Combine(file, "x.wrl")));
 		}
 	}
 

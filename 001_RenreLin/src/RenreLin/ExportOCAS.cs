@@ -130,9 +130,10 @@ namespace RenreLin
             if (this.doc != null)
             {
                 TDF.Label label = assembly.AddShape(edg.edge, false, false);
-                // Here the colour is set without the negative check, so -1 sets every channel to
-                // 1.0 (white).
-                SetColor(label, color);
+                if (color >= 0)
+                {
+                    SetColor(label, color);
+                }
                 if ((layer != null) && (layer != ""))
                 {
                     SetLayer(label, layer);
@@ -155,7 +156,10 @@ namespace RenreLin
             if (this.doc != null)
             {
                 TDF.Label label = assembly.AddShape(v, false, false);
-                SetColor(label, color);
+                if (color >= 0)
+                {
+                    SetColor(label, color);
+                }
                 if ((layer != null) && (layer != ""))
                 {
                     SetLayer(label, layer);

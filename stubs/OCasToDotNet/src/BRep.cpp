@@ -8,3 +8,17 @@ OCN_EXPORT void BRep_Builder_MakeVertex_44(void* h, void* V, const gp_Pnt* P, do
 {
   OCN_TRY ocn::val<BRep_Builder>(h).MakeVertex(ocn::shp<TopoDS_Vertex>(V), *P, Tol); OCN_END()
 }
+
+// --- part 001 import/export (h010): BRep_Tool ----------------------------------------------------
+#include <BRep_Tool.hxx>
+#include <Geom_Surface.hxx>
+#include <TopLoc_Location.hxx>
+#include <TopoDS_Face.hxx>
+#include <TopoDS_Vertex.hxx>
+
+OCN_EXPORT gp_Pnt BRep_Tool_Pnt_44(void* V) { OCN_TRY return BRep_Tool::Pnt(ocn::shp<TopoDS_Vertex>(V)); OCN_END(gp_Pnt()) }
+OCN_EXPORT void* BRep_Tool_Surface_1(void* F, void* L)
+{
+  OCN_TRY return ocn::ref(BRep_Tool::Surface(ocn::shp<TopoDS_Face>(F), ocn::val<TopLoc_Location>(L))); OCN_END(nullptr)
+}
+OCN_EXPORT void* BRep_Tool_Surface_2(void* F) { OCN_TRY return ocn::ref(BRep_Tool::Surface(ocn::shp<TopoDS_Face>(F))); OCN_END(nullptr) }

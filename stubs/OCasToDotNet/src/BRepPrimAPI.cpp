@@ -31,3 +31,37 @@ OCN_EXPORT void* BRepPrimAPI_MakeRevolution_Revolution_9(void* h)
 {
   OCN_TRY return ocn::copy(ocn::cid::BRepPrim_Revolution, ocn::val<MR>(h).Revolution()); OCN_END(nullptr)
 }
+
+// --- part 001 import/export (h010): primitive solids --------------------------------------------
+#include <BRepPrimAPI_MakeBox.hxx>
+#include <BRepPrimAPI_MakeCone.hxx>
+#include <BRepPrimAPI_MakeCylinder.hxx>
+#include <BRepPrimAPI_MakeSphere.hxx>
+#include <BRepPrimAPI_MakeTorus.hxx>
+
+OCN_EXPORT void* BRepPrimAPI_MakeBox_Create_4(const gp_Ax2* A, double dx, double dy, double dz)
+{
+  OCN_TRY return ocn::make<BRepPrimAPI_MakeBox>(ocn::cid::BRepPrimAPI_MakeBox, *A, dx, dy, dz); OCN_END(nullptr)
+}
+OCN_EXPORT void BRepPrimAPI_MakeBox_Build_10(void* h) { OCN_TRY ocn::val<BRepPrimAPI_MakeBox>(h).Build(); OCN_END() }
+OCN_EXPORT void* BRepPrimAPI_MakeCone_Create_2(const gp_Ax2* A, double R1, double R2, double H)
+{
+  OCN_TRY return ocn::make<BRepPrimAPI_MakeCone>(ocn::cid::BRepPrimAPI_MakeCone, *A, R1, R2, H); OCN_END(nullptr)
+}
+OCN_EXPORT void* BRepPrimAPI_MakeCylinder_Create_2(const gp_Ax2* A, double R, double H)
+{
+  OCN_TRY return ocn::make<BRepPrimAPI_MakeCylinder>(ocn::cid::BRepPrimAPI_MakeCylinder, *A, R, H); OCN_END(nullptr)
+}
+OCN_EXPORT void* BRepPrimAPI_MakeSphere_Create_4(const gp_Pnt* C, double R)
+{
+  OCN_TRY return ocn::make<BRepPrimAPI_MakeSphere>(ocn::cid::BRepPrimAPI_MakeSphere, *C, R); OCN_END(nullptr)
+}
+OCN_EXPORT void* BRepPrimAPI_MakeTorus_Create_0(double R1, double R2)
+{
+  OCN_TRY return ocn::make<BRepPrimAPI_MakeTorus>(ocn::cid::BRepPrimAPI_MakeTorus, R1, R2); OCN_END(nullptr)
+}
+OCN_EXPORT void* BRepPrimAPI_MakeTorus_Create_4(const gp_Ax2* A, double R1, double R2)
+{
+  OCN_TRY return ocn::make<BRepPrimAPI_MakeTorus>(ocn::cid::BRepPrimAPI_MakeTorus, *A, R1, R2); OCN_END(nullptr)
+}
+OCN_EXPORT void BRepPrimAPI_MakeOneAxis_Build_1(void* h) { OCN_TRY ocn::val<BRepPrimAPI_MakeOneAxis>(h).Build(); OCN_END() }

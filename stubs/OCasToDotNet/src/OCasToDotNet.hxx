@@ -116,14 +116,20 @@ namespace ocn
     if (!s.IsNull() && !Is(s, (S*)nullptr)) throw Standard_TypeMismatch("OCasToDotNet: shape of another type passed");
     return static_cast<S&>(s);
   }
-  // A counted transient as Handle(T); a zero pointer gives a null handle.
-  template <class T> opencascade::handle<T> hnd(void* p)
+  // A counted transient as Handle(T); a zero pointer gives a null handle (for parameters that may be null).
+  template <class T> opencascade::handle<T> opt(void* p)
   {
     if (p == nullptr) return opencascade::handle<T>();
     Ref* r = dynamic_cast<Ref*>(static_cast<Obj*>(p));
     opencascade::handle<T> t = r ? opencascade::handle<T>::DownCast(r->h) : opencascade::handle<T>();
     if (t.IsNull()) throw Standard_TypeMismatch("OCasToDotNet: object of another class passed");
     return t;
+  }
+  // A counted transient as Handle(T) that must not be null (OCCT would dereference it).
+  template <class T> opencascade::handle<T> hnd(void* p)
+  {
+    if (p == nullptr) throw Standard_NullObject("OCasToDotNet: null object passed");
+    return opt<T>(p);
   }
   // Managed bool (4-byte BOOL) to Standard_Boolean.
   inline Standard_Boolean b(int v) { return v != 0 ? Standard_True : Standard_False; }

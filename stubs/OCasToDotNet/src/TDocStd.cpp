@@ -14,10 +14,19 @@ OCN_EXPORT void* TDocStd_Document_Main_11(void* h)
 {
   OCN_TRY
     Handle(TDocStd_Document) d = ocn::hnd<TDocStd_Document>(h);
-    if (d.IsNull()) throw Standard_NullObject("TDocStd_Document: null object");
     TDF_Label l = d->Main();
     ocn::Obj* o = static_cast<ocn::Obj*>(ocn::copy(ocn::cid::TDF_Label, l));
     o->keep = d->GetData();
     return o;
   OCN_END(nullptr)
+}
+
+// --- part 001 import/export (h010) ---------------------------------------------------------------
+OCN_EXPORT int TDocStd_Document_IsEmpty_12(void* h)
+{
+  OCN_TRY
+    Handle(TDocStd_Document) d = ocn::hnd<TDocStd_Document>(h);
+    if (d.IsNull()) throw Standard_NullObject("TDocStd_Document: null object");
+    return d->IsEmpty() ? 1 : 0;
+  OCN_END(0)
 }

@@ -12,3 +12,30 @@ OCN_EXPORT void* gp_Lin2d_Create_2(const gp_Pnt2d* P, const gp_Dir2d* V)
   OCN_TRY return ocn::make<gp_Lin2d>(ocn::cid::gp_Lin2d, *P, *V); OCN_END(nullptr)
 }
 OCN_EXPORT gp_Ax3 gp_Ax3_Create_3(const gp_Pnt* P, const gp_Dir* V) { OCN_TRY return gp_Ax3(*P, *V); OCN_END(gp_Ax3()) }
+
+// --- part 001 import/export (h010): gp_Trsf and gp_Mat queries ----------------------------------
+#include <gp_Mat.hxx>
+#include <gp_Trsf.hxx>
+
+OCN_EXPORT gp_XYZ gp_Trsf_TranslationPart_22(void* h) { OCN_TRY return ocn::val<gp_Trsf>(h).TranslationPart(); OCN_END(gp_XYZ()) }
+OCN_EXPORT double gp_Trsf_Value_27(void* h, int r, int c) { OCN_TRY return ocn::val<gp_Trsf>(h).Value(r, c); OCN_END(0.0) }
+OCN_EXPORT void* gp_Trsf_VectorialPart_25(void* h)
+{
+  OCN_TRY return ocn::copy(ocn::cid::gp_Mat, ocn::val<gp_Trsf>(h).VectorialPart()); OCN_END(nullptr)
+}
+OCN_EXPORT double gp_Mat_Value_18(void* h, int r, int c) { OCN_TRY return ocn::val<gp_Mat>(h).Value(r, c); OCN_END(0.0) }
+
+// --- part 001 modelling (h011): gp_Circ and gp_Elips queries (RenreLin's CircleEdge, EllipseEdge) --
+#include <gp_Circ.hxx>
+#include <gp_Elips.hxx>
+
+OCN_EXPORT gp_Ax1 gp_Circ_Axis_7(void* h) { OCN_TRY return ocn::val<gp_Circ>(h).Axis(); OCN_END(gp_Ax1()) }
+OCN_EXPORT gp_Pnt gp_Circ_Location_9(void* h) { OCN_TRY return ocn::val<gp_Circ>(h).Location(); OCN_END(gp_Pnt()) }
+OCN_EXPORT double gp_Circ_Radius_11(void* h) { OCN_TRY return ocn::val<gp_Circ>(h).Radius(); OCN_END(0.0) }
+OCN_EXPORT gp_Ax1 gp_Circ_XAxis_12(void* h) { OCN_TRY return ocn::val<gp_Circ>(h).XAxis(); OCN_END(gp_Ax1()) }
+OCN_EXPORT gp_Ax1 gp_Circ_YAxis_13(void* h) { OCN_TRY return ocn::val<gp_Circ>(h).YAxis(); OCN_END(gp_Ax1()) }
+OCN_EXPORT gp_Pnt gp_Elips_Location_15(void* h) { OCN_TRY return ocn::val<gp_Elips>(h).Location(); OCN_END(gp_Pnt()) }
+OCN_EXPORT double gp_Elips_MajorRadius_16(void* h) { OCN_TRY return ocn::val<gp_Elips>(h).MajorRadius(); OCN_END(0.0) }
+OCN_EXPORT double gp_Elips_MinorRadius_17(void* h) { OCN_TRY return ocn::val<gp_Elips>(h).MinorRadius(); OCN_END(0.0) }
+OCN_EXPORT gp_Ax1 gp_Elips_XAxis_20(void* h) { OCN_TRY return ocn::val<gp_Elips>(h).XAxis(); OCN_END(gp_Ax1()) }
+OCN_EXPORT gp_Ax1 gp_Elips_YAxis_21(void* h) { OCN_TRY return ocn::val<gp_Elips>(h).YAxis(); OCN_END(gp_Ax1()) }
