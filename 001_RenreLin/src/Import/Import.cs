@@ -963,6 +963,8 @@ public enum Reader
 	public static ImportOCAS ShellToSolid(ZenviLix.Shell shell) {
 		ShapeAnalysis.Shell sh = new ShapeAnalysis.Shell();
 		sh.LoadShells(shell.shell);
+		// Free edges are recorded by the orientation check only.
+		sh.CheckOrientedShells(shell.shell, true, false);
 		bool res = sh.HasFreeEdges();
 		if(!res) {
 			BRepBuilderAPI.MakeSolid solid = new BRepBuilderAPI.MakeSolid(TopoDS.General.Shell(shell.shell));
@@ -1100,8 +1102,27 @@ public enum Reader
 		return null;
 	}
 	
+	/// <summary>
+	/// Cuts the faces with the plane through location spanned by the two directions. The faces are
+	/// gathered in one compound and sectioned at once; the result holds the section edges.
+	/// </summary>
 	public static ImportOCAS PlaneIntersection(ZenviLix.Face[] faces,ZenviLix.GeoPoint3D location,ZenviLix.GeoVector3D directionx, ZenviLix.GeoVector3D directiony)
 	{
+		gp.Ax3 ax = ZenviLix.GeoPoint3D.MakeAx3(location, directionx, directiony, directionx ^ directiony);
+		gp.Pln pln = new gp.Pln(ref ax);
+		BRep.Builder builder = new BRep.Builder();
+		TopoDS.Compound comp = new TopoDS.Compound();
+		builder.MakeCompound(comp);
+		for(int i=0;i<faces.Length;i++)
+		{
+			builder.Add(comp, faces[i].face);
+		}
+		BRepAlgoAPI.Section section = new BRepAlgoAPI.Section(comp,pln,false);
+		section.Build();
+		if(section.ErrorStatus() == 0)
+		{
+			return new ImportOCAS(section.Shape());
+		}
 		return null;
 	}
     #endregion Constructors

@@ -73,8 +73,8 @@ namespace RenreLin
                 }
                 else
                 {
-                    // Only this branch adds a hole, and it adds outls each time instead of a
-                    // separate wire.
+                    // Every later wire is a hole of its own.
+                    outls = new Wire2D();
                     outline.AddHole(outls);
                 }
                 TopoDS.Wire wire = TopoDS.General.Wire(an.Current());

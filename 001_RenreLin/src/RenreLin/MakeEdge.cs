@@ -49,6 +49,7 @@ namespace RenreLin
 			gp.Ax2 a2;
 			a2 = new Ax2();
 			a2.axis.loc = Center;
+			a2.axis.vdir = MajorAxis^MinorAxis;
 			a2.vxdir = MajorAxis;
 			a2.vydir = MinorAxis;
 			// Equal radii give a circle. The exact comparison means nearly equal radii still make
@@ -60,13 +61,15 @@ namespace RenreLin
 			}
 			else
 			{
-				// The kernel requires major ≥ minor, so the radii are swapped. The axis directions
-				// are not swapped, so the major radius then lies along MinorAxis.
+				// The kernel requires major ≥ minor, so the radii are swapped, and the larger radius
+				// keeps its axis: MinorAxis becomes the x-axis (y = normal ^ x keeps the frame right-handed).
 				if (MajorRadius < MinorRadius)
 				{
 					double sw = MinorRadius;
 					MinorRadius = MajorRadius;
 					MajorRadius = sw;
+					a2.vxdir = MinorAxis;
+					a2.vydir = a2.axis.vdir^MinorAxis;
 				}
 				GC.MakeEllipse mel = new GC.MakeEllipse(ref a2, MajorRadius, MinorRadius);
 				c = mel.Value();
@@ -94,7 +97,7 @@ namespace RenreLin
 			gp.Ax2 a2;
 			a2 = new Ax2();
 			a2.axis.loc = Center;
-			// Unlike MakeEllipse, the normal is set explicitly as MajorAxis × MinorAxis.
+			// The normal is MajorAxis × MinorAxis, as in MakeEllipse.
 			a2.axis.vdir = MajorAxis^MinorAxis;
 			a2.vxdir = MajorAxis;
 			a2.vydir = MinorAxis;
@@ -110,12 +113,21 @@ namespace RenreLin
 					double sw = MinorRadius;
 					MinorRadius = MajorRadius;
 					MajorRadius = sw;
+					// As in MakeEllipse the larger radius keeps its axis; angles are then counted
+					// from MinorAxis, a quarter turn on.
+					a2.vxdir = MinorAxis;
+					a2.vydir = a2.axis.vdir^MinorAxis;
+					StartParam -= System.Math.PI / 2.0;
 				}
 				GC.MakeEllipse mel = new GC.MakeEllipse(ref a2, MajorRadius, MinorRadius);
 				c = mel.Value();
 			}
-			// The sweep is added to the start. A negative sweep gives a reversed range.
-			BRepBuilderAPI.MakeEdge me = new BRepBuilderAPI.MakeEdge(c, StartParam, StartParam+SweepParam);
+			// The sweep is added to the start. A negative sweep runs clockwise: the arc is trimmed on
+			// the reversed curve, so the edge still runs from StartParam to StartParam+SweepParam.
+			if (SweepParam < 0.0)
+				c = new Geom.TrimmedCurve(c, StartParam+SweepParam, StartParam, false);
+			BRepBuilderAPI.MakeEdge me = SweepParam < 0.0 ? new BRepBuilderAPI.MakeEdge(c, c.FirstParameter(), c.LastParameter())
+				: new BRepBuilderAPI.MakeEdge(c, StartParam, StartParam+SweepParam);
 			edge.SetShape(me.Shape(), TShapeType.EdgeShape);
 			return edge;
 		}

@@ -22,3 +22,22 @@ OCN_EXPORT void* BRep_Tool_Surface_1(void* F, void* L)
   OCN_TRY return ocn::ref(BRep_Tool::Surface(ocn::shp<TopoDS_Face>(F), ocn::val<TopLoc_Location>(L))); OCN_END(nullptr)
 }
 OCN_EXPORT void* BRep_Tool_Surface_2(void* F) { OCN_TRY return ocn::ref(BRep_Tool::Surface(ocn::shp<TopoDS_Face>(F))); OCN_END(nullptr) }
+
+// --- part 001 modelling (h011): BRep_Tool curves of an edge (RenreLin.Edge's curve data). The
+// location form writes the edge's location into the given TopLoc_Location. ------------------------
+#include <Geom2d_Curve.hxx>
+#include <Geom_Curve.hxx>
+#include <TopoDS_Edge.hxx>
+
+OCN_EXPORT void* BRep_Tool_Curve_9(void* E, void* L, double* First, double* Last)
+{
+  OCN_TRY return ocn::ref(BRep_Tool::Curve(ocn::shp<TopoDS_Edge>(E), ocn::val<TopLoc_Location>(L), *First, *Last)); OCN_END(nullptr)
+}
+OCN_EXPORT void* BRep_Tool_Curve_10(void* E, double* First, double* Last)
+{
+  OCN_TRY return ocn::ref(BRep_Tool::Curve(ocn::shp<TopoDS_Edge>(E), *First, *Last)); OCN_END(nullptr)
+}
+OCN_EXPORT void* BRep_Tool_CurveOnSurface_12(void* E, void* F, double* First, double* Last)
+{
+  OCN_TRY return ocn::ref(BRep_Tool::CurveOnSurface(ocn::shp<TopoDS_Edge>(E), ocn::shp<TopoDS_Face>(F), *First, *Last)); OCN_END(nullptr)
+}

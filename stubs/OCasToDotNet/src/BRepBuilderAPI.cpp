@@ -111,3 +111,30 @@ OCN_EXPORT void* BRepBuilderAPI_Sewing_FreeEdge_9(void* h, int index)
 OCN_EXPORT int BRepBuilderAPI_Sewing_NbMultipleEdges_10(void* h) { OCN_TRY return ocn::hnd<OcnSew>(h)->NbMultipleEdges(); OCN_END(0) }
 OCN_EXPORT int BRepBuilderAPI_Sewing_NbDegeneratedShapes_17(void* h) { OCN_TRY return ocn::hnd<OcnSew>(h)->NbDegeneratedShapes(); OCN_END(0) }
 OCN_EXPORT int BRepBuilderAPI_Sewing_NbDeletedFaces_25(void* h) { OCN_TRY return ocn::hnd<OcnSew>(h)->NbDeletedFaces(); OCN_END(0) }
+
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+#include <BRepBuilderAPI_MakeEdge.hxx>
+#include <BRepBuilderAPI_MakeEdge2d.hxx>
+#include <BRepLib.hxx>
+#include <Geom2d_Curve.hxx>
+#include <Geom_Surface.hxx>
+#include <TopoDS_Edge.hxx>
+// The edge gets its 3D curve as well: 7.6's edge adaptors dereference a null B-spline for an edge
+// that has only a 2D B-spline curve (BRepGProp::LinearProperties on such an edge crashes).
+OCN_EXPORT void* BRepBuilderAPI_MakeEdge2d_Create_23(void* L, double p1, double p2)
+{
+  OCN_TRY
+    void* m = ocn::make<BRepBuilderAPI_MakeEdge2d>(ocn::cid::BRepBuilderAPI_MakeEdge2d, ocn::hnd<Geom2d_Curve>(L), p1, p2);
+    BRepBuilderAPI_MakeEdge2d& me = ocn::val<BRepBuilderAPI_MakeEdge2d>(m);
+    if (me.IsDone()) BRepLib::BuildCurve3d(me.Edge());
+    return m;
+  OCN_END(nullptr)
+}
+OCN_EXPORT void* BRepBuilderAPI_MakeEdge2d_Edge_36(void* h)
+{
+  OCN_TRY return ocn::shape(ocn::val<BRepBuilderAPI_MakeEdge2d>(h).Edge(), ocn::cid::TopoDS_Edge); OCN_END(nullptr)
+}
+OCN_EXPORT void* BRepBuilderAPI_MakeEdge_Create_30(void* L, void* S, double p1, double p2)
+{
+  OCN_TRY return ocn::make<BRepBuilderAPI_MakeEdge>(ocn::cid::BRepBuilderAPI_MakeEdge, ocn::hnd<Geom2d_Curve>(L), ocn::hnd<Geom_Surface>(S), p1, p2); OCN_END(nullptr)
+}

@@ -65,3 +65,23 @@ OCN_EXPORT void* BRepPrimAPI_MakeTorus_Create_4(const gp_Ax2* A, double R1, doub
   OCN_TRY return ocn::make<BRepPrimAPI_MakeTorus>(ocn::cid::BRepPrimAPI_MakeTorus, *A, R1, R2); OCN_END(nullptr)
 }
 OCN_EXPORT void BRepPrimAPI_MakeOneAxis_Build_1(void* h) { OCN_TRY ocn::val<BRepPrimAPI_MakeOneAxis>(h).Build(); OCN_END() }
+
+// --- part 001 modelling (h011): the sweeps BRepPrimAPI_MakePrism and BRepPrimAPI_MakeRevol; IsDone
+// and Shape come through BRepBuilderAPI_MakeShape. --------------------------------------------------
+#include <BRepPrimAPI_MakePrism.hxx>
+#include <BRepPrimAPI_MakeRevol.hxx>
+
+OCN_EXPORT void* BRepPrimAPI_MakePrism_Create_0(void* S, const gp_Vec* V, int Copy, int Canonize)
+{
+  OCN_TRY
+    return ocn::make<BRepPrimAPI_MakePrism>(ocn::cid::BRepPrimAPI_MakePrism, ocn::shp<TopoDS_Shape>(S), *V, ocn::b(Copy), ocn::b(Canonize));
+  OCN_END(nullptr)
+}
+OCN_EXPORT void* BRepPrimAPI_MakeRevol_Create_0(void* S, const gp_Ax1* A, double D, int Copy)
+{
+  OCN_TRY return ocn::make<BRepPrimAPI_MakeRevol>(ocn::cid::BRepPrimAPI_MakeRevol, ocn::shp<TopoDS_Shape>(S), *A, D, ocn::b(Copy)); OCN_END(nullptr)
+}
+OCN_EXPORT void* BRepPrimAPI_MakeRevol_Create_1(void* S, const gp_Ax1* A, int Copy)
+{
+  OCN_TRY return ocn::make<BRepPrimAPI_MakeRevol>(ocn::cid::BRepPrimAPI_MakeRevol, ocn::shp<TopoDS_Shape>(S), *A, ocn::b(Copy)); OCN_END(nullptr)
+}

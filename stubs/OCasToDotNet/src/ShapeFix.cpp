@@ -29,3 +29,42 @@ OCN_EXPORT void* ShapeFix_Solid_SolidFromShell_4(void* h, void* S)
 {
   OCN_TRY return ocn::shape(hnd<ShapeFix_Solid>(h)->SolidFromShell(shp<TopoDS_Shell>(S)), ocn::cid::TopoDS_Solid); OCN_END(nullptr)
 }
+
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+#include <Geom_Surface.hxx>
+#include <ShapeFix_Edge.hxx>
+#include <ShapeFix_Wire.hxx>
+#include <TopLoc_Location.hxx>
+#include <TopoDS_Edge.hxx>
+#include <TopoDS_Face.hxx>
+#include <TopoDS_Wire.hxx>
+OCN_EXPORT void* ShapeFix_Edge_Create_0()
+{
+  OCN_TRY return ocn::ref(new ShapeFix_Edge()); OCN_END(nullptr)
+}
+OCN_EXPORT int ShapeFix_Edge_FixAddPCurve_5(void* h, void* edge, void* face, int isSeam, double prec)
+{
+  OCN_TRY return ocn::hnd<ShapeFix_Edge>(h)->FixAddPCurve(ocn::shp<TopoDS_Edge>(edge), ocn::shp<TopoDS_Face>(face), ocn::b(isSeam), prec) ? 1 : 0; OCN_END(0)
+}
+OCN_EXPORT int ShapeFix_Edge_FixAddPCurve_6(void* h, void* edge, void* surface, void* location, int isSeam, double prec)
+{
+  OCN_TRY return ocn::hnd<ShapeFix_Edge>(h)->FixAddPCurve(ocn::shp<TopoDS_Edge>(edge), ocn::hnd<Geom_Surface>(surface), ocn::val<TopLoc_Location>(location), ocn::b(isSeam), prec) ? 1 : 0; OCN_END(0)
+}
+OCN_EXPORT void* ShapeFix_Wire_Create_0()
+{
+  OCN_TRY return ocn::ref(new ShapeFix_Wire()); OCN_END(nullptr)
+}
+OCN_EXPORT void ShapeFix_Wire_Load_6(void* h, void* wire)
+{
+  OCN_TRY ocn::hnd<ShapeFix_Wire>(h)->Load(ocn::shp<TopoDS_Wire>(wire)); OCN_END()
+}
+OCN_EXPORT int ShapeFix_Wire_Perform_51(void* h)
+{
+  OCN_TRY return ocn::hnd<ShapeFix_Wire>(h)->Perform() ? 1 : 0; OCN_END(0)
+}
+OCN_EXPORT void ShapeFix_Wire_SetSurface_9(void* h, void* surf)
+{
+  OCN_TRY ocn::hnd<ShapeFix_Wire>(h)->SetSurface(ocn::hnd<Geom_Surface>(surf)); OCN_END()
+}
+// ShapeFix.Wire.Wire_(): the repaired wire (ShapeFix_Wire::Wire()).
+OCN_EXPORT void* ShapeFix_Wire_Wire_17(void* h) { OCN_TRY return ocn::shape(ocn::hnd<ShapeFix_Wire>(h)->Wire(), ocn::cid::TopoDS_Wire); OCN_END(nullptr) }
