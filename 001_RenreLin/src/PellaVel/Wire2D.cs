@@ -95,6 +95,7 @@ namespace PellaVel
 					fixw.Load(w);
 					fixw.SetSurface(s.OcasSurface);
 					fixw.Perform();
+					w = fixw.Wire_();
 				}
 				mw.Error();
 				return w;

@@ -383,7 +383,7 @@ namespace RenreLin
        public void MakeArc(gp.Pnt2d c, double r, double st, double sw)
        {
           gp.Circ2d circ = new gce.MakeCirc2d(ref c, r, true).Value();
-          this.Curve = new GCE2d.MakeArcOfCircle(circ, st, st + sw, sw >= 0.0).Value();
+          this.Curve = sw >= 0.0 ? new GCE2d.MakeArcOfCircle(circ, st, st + sw, true).Value() : new GCE2d.MakeArcOfCircle(circ, st + sw, st, false).Value();
           this.IsForward = true;
           this.IsEdge = false;
           this.StartPar = ((Geom2d.TrimmedCurve)this.Curve).FirstParameter();
@@ -399,7 +399,7 @@ namespace RenreLin
           gce.MakeElips2d elip = new gce.MakeElips2d(ref c1, ref c2, ref c);
           gp.Elips2d elips = elip.Value();
 
-          this.Curve = new GCE2d.MakeArcOfEllipse(elips, st, st + sw, sw >= 0.0).Value();
+          this.Curve = sw >= 0.0 ? new GCE2d.MakeArcOfEllipse(elips, st, st + sw, true).Value() : new GCE2d.MakeArcOfEllipse(elips, st + sw, st, false).Value();
           this.IsForward = true;
           this.IsEdge = false;
           this.StartPar = ((Geom2d.TrimmedCurve)this.Curve).FirstParameter();
@@ -680,7 +680,7 @@ namespace RenreLin
           {
              Poles[i] = Curv1.Pole(i + 1);
           }
-          TColStd.Array1OfReal CWeights = new TColStd.Array1OfReal(1, 0);
+          TColStd.Array1OfReal CWeights = new TColStd.Array1OfReal(1, Curv1.NbPoles());
           Curv1.Weights(CWeights);
           Weights = new double[CWeights.Length()];
           for (i = 0; i < CWeights.Length(); i++)
@@ -692,7 +692,7 @@ namespace RenreLin
           {
              Knots[i] = Curv1.Knot(i + 1);
           }
-          TColStd.Array1OfInteger CMultiplicities = new TColStd.Array1OfInteger(1, 1);
+          TColStd.Array1OfInteger CMultiplicities = new TColStd.Array1OfInteger(1, Curv1.NbKnots());
           Curv1.Multiplicities(CMultiplicities);
           Multiplicities = new int[CMultiplicities.Length()];
           for (int j = 0; j < CMultiplicities.Length(); j++)

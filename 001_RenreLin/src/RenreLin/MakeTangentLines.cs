@@ -53,12 +53,14 @@ namespace RenreLin
 
             Geom2d.Curve curve = new Geom2d.Line(lin);
             double d = double.MaxValue;
-            // The tangent line is treated as unbounded. Only curve 1 is limited to its edge range.
+            // The tangent line is treated as unbounded; each curve is limited to its edge range.
             ExtremaCurveCurve ExtCC = new ExtremaCurveCurve(gc1.Curve, curve, gc1.StartPar, gc1.EndPar, -d, d);
             sp = new gp.Pnt2d(0, 0);
             ep = new gp.Pnt2d(0, 0);
-            // sp lies on gc1 and ep lies on the tangent line, at their closest approach.
-            ExtCC.NearestPoints(out sp, out ep);
+            gp.Pnt2d onLine;
+            // sp and ep are the points where the line touches gc1 and gc2.
+            ExtCC.NearestPoints(out sp, out onLine);
+            new ExtremaCurveCurve(gc2.Curve, curve, gc2.StartPar, gc2.EndPar, -d, d).NearestPoints(out ep, out onLine);
         }
     }
 }

@@ -5,12 +5,13 @@ namespace ZenviLix
 	public class Ellipse3D : Edge
 	{
 		protected Geom.Ellipse ellipse;
+		Geom.TrimmedCurve trimmed;
 
 		internal override Geom.Curve GeomCurve
 		{
 			get
 			{
-				return ellipse;
+				return (Geom.Curve)trimmed ?? ellipse;
 			}
 		}
 
@@ -51,6 +52,7 @@ namespace ZenviLix
 			GC.MakeArcOfEllipse arc = new GC.MakeArcOfEllipse(ellipse.Elips(), start, end, true);
 			Geom.TrimmedCurve tc = arc.Value();
 			if (sweepParam < 0) tc.Reverse();
+			trimmed = tc;
 			this.startParam = tc.FirstParameter();
 			this.endParam = tc.LastParameter();
 
