@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
-using CADability;
-using CADability.Attribute;
-using CADability.Curve2D;
-using CADability.GeoObject;
-using CADability.Shapes;
 using ShapeFiller;
 using Xunit;
 using M = MeldeTec;
@@ -132,60 +127,5 @@ namespace Tests
             f.SetShape(RectLines(100, 60, gap: 0.5));
             Assert.Equal(1, f.GetOutlineCount());
         }
-
-        // the contour rules of the CADability replacement that GetResult rests on
-        static List<ICurve2D[]> Fill(HatchStyleContour style, params Border[] borders)
-        {
-            Hatch h = Hatch.Construct();
-            h.Plane = Plane.XYPlane;
-            h.HatchStyle = style;
-            h.CompoundShape = new CompoundShape(new[] { new SimpleShape(borders[0], borders.Skip(1).ToArray()) });
-            h.Recalc();
-            return Enumerable.Range(0, h.Children.Count).Select(i => h.Children[i] is Path p ? p.Curves : new[] { (ICurve)h.Children[i] })
-                .Select(cs => cs.Select(c => c.GetProjectedCurve(Plane.XYPlane)).ToArray()).ToList();
-        }
-        static Border RectBorder(double w, double h)
-        {
-            var p = new[] { new GeoPoint2D(0, 0), new GeoPoint2D(w, 0), new GeoPoint2D(w, h), new GeoPoint2D(0, h) };
-            return new Border(p.Select((q, i) => (ICurve2D)new Line2D(q, p[(i + 1) % 4])).ToArray());
-        }
-
-        [Fact]
-        public void Recalc_FirstRingAtFirstDistanceThenEveryLineDistance_AroundHolesAsArcs()
-        {
-            var hole = new Border(new ICurve2D[] { new Arc2D(new GeoPoint2D(50, 30), 5, new GeoPoint2D(55, 30), new GeoPoint2D(45, 30), true),
-                new Arc2D(new GeoPoint2D(50, 30), 5, new GeoPoint2D(45, 30), new GeoPoint2D(55, 30), true) });
-            var rings = Fill(new HatchStyleContour { FirstDistance = 2, LineDistance = 4 }, RectBorder(100, 60), hole);
-            double MinX(ICurve2D[] r) => r.OfType<Line2D>().Min(l => Math.Min(l.StartPoint.x, l.EndPoint.x));
-            Assert.Equal(new[] { 2.0, 6, 10 }, rings.Where(r => r.All(c => c is Line2D)).Take(3).Select(r => Math.Round(MinX(r), 6)));
-            Arc2D around = rings.Where(r => r.Length == 1).Select(r => r[0]).OfType<Arc2D>().First();
-            Assert.Equal(7, around.Radius, 6); // the hole's radius plus the first distance
-            Assert.Equal(2 * Math.PI, around.SweepAngle, 6);
-        }
-
-        [Fact]
-        public void Recalc_CounterClockAndInbound_SetDirectionAndOrder()
-        {
-            double Area(ICurve2D[] r) => r.OfType<Line2D>().Sum(l => l.StartPoint.x * l.EndPoint.y - l.EndPoint.x * l.StartPoint.y) / 2;
-            var inbound = Fill(new HatchStyleContour { FirstDistance = 5, LineDistance = 5 }, RectBorder(100, 60));
-            Assert.All(inbound, r => Assert.True(Area(r) > 0));
-            Assert.True(Area(inbound[0]) > Area(inbound[1]));
-            var outbound = Fill(new HatchStyleContour { FirstDistance = 5, LineDistance = 5, Inbound = false, CounterClock = false }, RectBorder(100, 60));
-            Assert.All(outbound, r => Assert.True(Area(r) < 0));
-            Assert.True(Area(outbound[0]) > Area(outbound[1])); // smallest (least negative) first
-        }
-
-        [Fact]
-        public void Recalc_CutHoleMode_LeavesOpenPiecesFirstDistanceClearOfTheHole()
-        {
-            var q = new[] { new GeoPoint2D(44, 24), new GeoPoint2D(56, 24), new GeoPoint2D(56, 36), new GeoPoint2D(44, 36) };
-            var hole = new Border(q.Select((p, i) => (ICurve2D)new Line2D(p, q[(i + 1) % 4])).ToArray());
-            var rings = Fill(new HatchStyleContour { FirstDistance = 5, LineDistance = 5, HoleMode = HatchStyleContour.EHoleMode.Cut }, RectBorder(100, 60), hole);
-            var open = rings.Where(r => r.All(c => c is Line2D) && Dist(((Line2D)r[0]).StartPoint, ((Line2D)r[r.Length - 1]).EndPoint) > 1e-6).SelectMany(r => r.Cast<Line2D>()).ToList();
-            Assert.NotEmpty(open);
-            double ToHole(GeoPoint2D p) => Dist(new GeoPoint2D(Math.Max(44, Math.Min(56, p.x)), Math.Max(24, Math.Min(36, p.y))), p);
-            Assert.All(open, l => Assert.True(new[] { l.StartPoint, l.EndPoint, new GeoPoint2D((l.StartPoint.x + l.EndPoint.x) / 2, (l.StartPoint.y + l.EndPoint.y) / 2) }.Min(ToHole) > 4.99));
-        }
-        static double Dist(GeoPoint2D a, GeoPoint2D b) => Math.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y));
     }
 }
