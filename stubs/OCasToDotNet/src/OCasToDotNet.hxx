@@ -28,6 +28,8 @@
 #include <TopoDS_Shape.hxx>
 #include <utility>
 
+class TDF_Label;
+
 #define OCN_EXPORT extern "C" __attribute__((visibility("default")))
 
 namespace ocn
@@ -82,6 +84,8 @@ namespace ocn
   // An owned copy of a value (or of a reference into another object).
   template <class T> void* copy(int id, const T& v) { return make<T>(id, v); }
   inline void* shape(const TopoDS_Shape& s, int staticId = cid::TopoDS_Shape) { return make<TopoDS_Shape>(staticId, s); }
+  // An owned copy of a label that keeps its TDF_Data counted (defined in TDF.cpp).
+  void* label(const TDF_Label& l);
   // A counted transient; a null handle gives a zero pointer.
   inline void* ref(const Handle(Standard_Transient)& h) { return h.IsNull() ? nullptr : static_cast<Obj*>(new Ref(h)); }
 

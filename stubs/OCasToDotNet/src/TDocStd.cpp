@@ -12,13 +12,7 @@ OCN_EXPORT void* TDocStd_Document_Create_1(void* fmt)
 }
 OCN_EXPORT void* TDocStd_Document_Main_11(void* h)
 {
-  OCN_TRY
-    Handle(TDocStd_Document) d = ocn::hnd<TDocStd_Document>(h);
-    TDF_Label l = d->Main();
-    ocn::Obj* o = static_cast<ocn::Obj*>(ocn::copy(ocn::cid::TDF_Label, l));
-    o->keep = d->GetData();
-    return o;
-  OCN_END(nullptr)
+  OCN_TRY return ocn::label(ocn::hnd<TDocStd_Document>(h)->Main()); OCN_END(nullptr)
 }
 
 // --- part 001 import/export (h010) ---------------------------------------------------------------

@@ -49,13 +49,6 @@ OCN_EXPORT void XCAFDoc_Datum_Paste_10(void* h, void* Into, void* RT)
 #include <XCAFDoc_LayerTool.hxx>
 #include <XCAFDoc_ShapeTool.hxx>
 
-// An owned copy of a label that keeps its TDF_Data counted.
-static void* OcnXcafLabel(const TDF_Label& l)
-{
-  ocn::Obj* o = static_cast<ocn::Obj*>(ocn::copy(ocn::cid::TDF_Label, l));
-  if (!l.IsNull()) o->keep = l.Data();
-  return o;
-}
 // The attribute behind a handle argument; a null one is a failure of the caller.
 template <class T> static Handle(T) OcnXcafTool(void* h)
 {
@@ -116,12 +109,12 @@ OCN_EXPORT void XCAFDoc_LayerTool_SetLayer_14(void* h, void* L, void* name, int 
 OCN_EXPORT void* XCAFDoc_ShapeTool_AddShape_21(void* h, void* S, int makeAssembly, int makePrepare)
 {
   OCN_TRY
-    return OcnXcafLabel(OcnXcafTool<XCAFDoc_ShapeTool>(h)->AddShape(ocn::val<TopoDS_Shape>(S), ocn::b(makeAssembly), ocn::b(makePrepare)));
+    return ocn::label(OcnXcafTool<XCAFDoc_ShapeTool>(h)->AddShape(ocn::val<TopoDS_Shape>(S), ocn::b(makeAssembly), ocn::b(makePrepare)));
   OCN_END(nullptr)
 }
 OCN_EXPORT void* XCAFDoc_ShapeTool_FindShape_16(void* h, void* S, int findInstance)
 {
-  OCN_TRY return OcnXcafLabel(OcnXcafTool<XCAFDoc_ShapeTool>(h)->FindShape(ocn::val<TopoDS_Shape>(S), ocn::b(findInstance))); OCN_END(nullptr)
+  OCN_TRY return ocn::label(OcnXcafTool<XCAFDoc_ShapeTool>(h)->FindShape(ocn::val<TopoDS_Shape>(S), ocn::b(findInstance))); OCN_END(nullptr)
 }
 OCN_EXPORT void XCAFDoc_ShapeTool_GetFreeShapes_29(void* h, void* seq)
 {
