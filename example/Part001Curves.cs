@@ -13,7 +13,7 @@ using Wire2D = PellaVel.Wire2D;
 namespace Example
 {
     // Part 001: 3D curves, surfaces, hidden lines, 2D entities, the 2D toolbox, tangents and frames on
-    // OCCT 7.6 (issue 12). Input: [radius] [sweep in degrees] [point x] [point y]; defaults 10 -90 3 4.
+    // OCCT 7.6. Input: [radius] [sweep in degrees] [point x] [point y]; defaults 10 -90 3 4.
     public static class Part001Curves
     {
         public static int Run(string[] args)
@@ -122,6 +122,17 @@ namespace Example
                 Console.WriteLine("4. parallel lines: {0} points", Entity2D.Intersect(line, new Line2D(new GeoPoint2D(1, 0), new GeoPoint2D(r + 1, r)), out _, out _).Length);
                 Entity2D pcurve = new Line3D(new GeoPoint3D(0, 0, 5), new GeoPoint3D(r, r, 5)).GetEntity2D(PlaneSurface.MakeXYPLane());
                 Console.WriteLine("4. pcurve of a 3D line on the XY plane: {0} {1} -> {2}", pcurve.GetType().Name, P(pcurve.GetPointAt(0)), P(pcurve.GetPointAt(1)));
+                var ball = new RenreLin.Solid();
+                gp.Pnt c = new gp.Pnt(0, 0, 0);
+                ball.SetShape(new BRepPrimAPI.MakeSphere(ref c, r).Shape(), TShapeType.SolidShape);
+                TopoDS.Face sf = TopoDS.General.Face(ball.GetFaces()[0].OcasShape);
+                ILookup<bool, TopoDS.Edge> seamOrPole = ball.GetEdges().Select(e => TopoDS.General.Edge(e.OcasShape)).ToLookup(e => new ShapeAnalysis.Edge().HasCurve3d(e));
+                Func<TopoDS.Edge, string> force = e =>
+                {
+                    try { Entity2D pc = Entity2D.ForceEdgeProjection(sf, e); return pc.GetType().Name + " " + P(pc.GetPointAt(0)) + " -> " + P(pc.GetPointAt(1)); }
+                    catch (OpenCascade.Exception ex) { return "OpenCascade.Exception (" + ex.Message + ")"; }
+                };
+                Console.WriteLine("4. pcurve forced from the seam of a sphere: {0}; from its pole edge: {1}", force(seamOrPole[true].First()), force(seamOrPole[false].First()));
                 var square = new Wire2D(new Entity2D[] { new Line2D(new GeoPoint2D(0, 0), new GeoPoint2D(r, 0)), new Line2D(new GeoPoint2D(r, 0), new GeoPoint2D(r, r)),
                     new Line2D(new GeoPoint2D(r, r), new GeoPoint2D(0, r)), new Line2D(new GeoPoint2D(0, r), new GeoPoint2D(0, 0)) });
                 var gapped = new Wire2D(new Entity2D[] { new Line2D(new GeoPoint2D(0, 0), new GeoPoint2D(r, 0)), new Line2D(new GeoPoint2D(r, r), new GeoPoint2D(0, r)),

@@ -8,7 +8,7 @@ using ZenviLix;
 
 namespace Example
 {
-    // Part 001, sweeps, booleans and solid modelling on OCCT 7.6 (issue 11).
+    // Part 001, sweeps, booleans and solid modelling on OCCT 7.6.
     // Input: [edge length] [fillet radius]; defaults 10 and 2.
     public static class Part001Modelling
     {
@@ -18,13 +18,15 @@ namespace Example
             double r = args.Length > 1 ? double.Parse(args[1], CultureInfo.InvariantCulture) : 2;
             GeoVector3D up = new GeoVector3D(0, 0, a);
 
-            // 1. Faces from edges and a trimmed face with a hole on a plane.
+            // 1. Faces from edges and a trimmed face with a hole on a plane, and the mesh of that face.
             Face square = Shapes(ImportOCAS.MakeFace(Square(0, 0, 0, a))).OfType<Face>().Single();
             Face fromEdges = Face.FromEdges(Square(0, 0, 0, a));
             Wire2D outline = Rect(0, 0, a, a), hole = Rect(a / 4, a / 4, a / 2, a / 2);
             Face trimmed = new Face(PlaneSurface.MakeXYPLane(), outline, new[] { hole });
             Console.WriteLine("1. face area {0:0.###} ({1} outline), from edges {2:0.###}, trimmed with hole {3:0.###} ({4} outlines)",
                 square.Area, square.GetOutlines().Length, fromEdges.Area, trimmed.Area, trimmed.GetOutlines().Length);
+            Console.WriteLine("1. trimmed face meshed with deflection {0}: {1}, {2} nodes, {3} triangles of area {4:0.###}", r / 10,
+                trimmed.GetTriangulation(r / 10, out GeoPoint3D[] nodes, out _, out int[] tris), nodes.Length, tris.Length / 3, TriangleArea(nodes, tris));
 
             // 2. Sweeps: prisms of edges, face, faces and shell; revolution; pipe; loft.
             Shell wall = Shapes(ImportOCAS.MakePrism(Square(0, 0, 0, a), up)).OfType<Shell>().Single();
@@ -92,6 +94,13 @@ namespace Example
             Console.WriteLine("6. face from wire: {0} edges; extruded wire: {1}; revolved wire: {2}; prism: {3} faces; revolution: {4} faces",
                 rf.GetEdges().Length, new RenreLin.MakeFace().ExtrudeWire(w, new gp.Vec(0, 0, a)).OcasShape.ShapeType(),
                 new RenreLin.MakeFace().RotateWire(w, new gp.Pnt(-a, 0, 0), y).OcasShape.ShapeType(), prism.GetFaces().Length, rev.GetFaces().Length);
+            Console.WriteLine("6. knots of the spline through 3 points: {0}", string.Join(" ", spline.GetKnots().Select(k => k.ToString("0.###", CultureInfo.InvariantCulture))));
+            RenreLin.BSplineEdge poly = me.MakePolyLine(new[] { new gp.Pnt(0, 0, 0), new gp.Pnt(a, 0, 0), new gp.Pnt(a, a, 0) }).GetBSplineEdge();
+            Console.WriteLine("6. polyline through (0, 0, 0), ({0}, 0, 0), ({0}, {0}, 0): one edge of degree {1}, {2} poles, at its middle knot ({3})",
+                a, poly.Degree, poly.NumPoles, P(poly.GetPointAt(poly.GetKnots()[1])));
+            RenreLin.Face nurbs = rf.ConvertToNurbs(0, 0);
+            Console.WriteLine("6. face from wire converted to NURBS: surface {0}, edges {1}", BRep.Tool.Surface(TopoDS.General.Face(nurbs.OcasShape)).GetType().Name,
+                string.Join(" ", nurbs.GetEdges().Select(e => e.CurveType)));
             RenreLin.FaceBounds fb = HoledFace(me, a).GetFaceBounds();
             Console.WriteLine("6. face bounds of a face with a hole: outline of {0} curves, {1} hole(s) of {2} curves", fb.Outline.Count, fb.HolesCount, fb.GetHole(0).Count);
             return 0;
@@ -105,6 +114,9 @@ namespace Example
         }
         static double Volume(ImportOCAS i) => Shapes(i).OfType<Solid>().Sum(s => s.Volume);
         static string Describe(ImportOCAS i) => i == null ? "null" : "[" + string.Join(", ", Shapes(i).Cast<object>().Select(o => o is Solid s ? "solid " + s.Volume.ToString("0.###", CultureInfo.InvariantCulture) : o.GetType().Name)) + "]";
+        static GeoVector3D V(GeoPoint3D p, GeoPoint3D q) => new GeoVector3D(q.x - p.x, q.y - p.y, q.z - p.z);
+        static double TriangleArea(GeoPoint3D[] n, int[] t) =>
+            Enumerable.Range(0, t.Length / 3).Sum(i => (V(n[t[3 * i]], n[t[3 * i + 1]]) ^ V(n[t[3 * i]], n[t[3 * i + 2]])).Length / 2);
         static GeoPoint3D Mid(Edge e) => e.PointAt((e.StartParameter + e.EndParameter) / 2);
         static double Len(Edge e) => GeoPoint3D.dist(e.PointAt(e.StartParameter), e.PointAt(e.EndParameter)); // of a straight edge
         static string P(gp.Pnt p) => string.Format(CultureInfo.InvariantCulture, "{0:0.###}, {1:0.###}, {2:0.###}", p.x, p.y, p.z);

@@ -11,7 +11,7 @@ using ZenviLix;
 
 namespace Example
 {
-    // Part 001, import, export and primitive solids on OCCT 7.6 (issue 10).
+    // Part 001, import, export and primitive solids on OCCT 7.6.
     // Input: [output folder] [STEP/IGES/BREP file to import...]; default folder <temp>/part001shapes,
     // default imports the files the export job writes there.
     public static class Part001Shapes
@@ -34,7 +34,7 @@ namespace Example
                 Console.WriteLine("1. solid: {0}, volume {1:0.###}", Describe(s), s.Volume);
             }
 
-            // 2. Export the box (red, layer "Parts"), one of its edges and a vertex (no colour).
+            // 2. Export the box (red, layer "Parts", one face green), one of its edges and a vertex (no colour).
             Face face = box.Shells[0].Faces[0];
             var files = new[] { (ExportOCAS.Writer.STEP, ".stp"), (ExportOCAS.Writer.IGES, ".igs"), (ExportOCAS.Writer.OCAS, ".brep"),
                 (ExportOCAS.Writer.VRML, ".wrl"), (ExportOCAS.Writer.STL, ".stl") };
@@ -42,20 +42,26 @@ namespace Example
             {
                 ExportOCAS ex = new ExportOCAS(w);
                 ex.AddSolid(box, 0x0000FF, "Parts");
+                ex.SetColor(face, 0x00FF00);
                 ex.AddEdge(face.GetEdges()[0], -1, "Edges");
                 ex.AddVertex(new GeoPoint3D(50, 0, 0), -1, "");
                 string file = Path.Combine(dir, "part001" + ext);
                 ex.Write(file);
                 Console.WriteLine("2. export {0}: {1} ({2} bytes)", w, file, File.Exists(file) ? new FileInfo(file).Length : 0);
             }
+            Console.WriteLine("2. the STEP file styles the box's face green: {0}", File.ReadAllText(Path.Combine(dir, "part001.stp")).Contains("COLOUR('green')"));
 
             // 3. Import STEP, IGES and BREP files with names, colours and layers.
             string[] imports = args.Length > 1 ? args.Skip(1).ToArray() : new[] { ".stp", ".igs", ".brep" }.Select(e => Path.Combine(dir, "part001" + e)).ToArray();
             foreach (string file in imports)
             {
                 ImportOCAS.Reader r = ReaderOf(file);
-                foreach (object obj in Shapes(new ImportOCAS(r, file, false, false)))
-                    Console.WriteLine("3. {0} import of {1}: {2}", r, Path.GetFileName(file), Describe(obj));
+                try
+                {
+                    foreach (object obj in Shapes(new ImportOCAS(r, file, false, false)))
+                        Console.WriteLine("3. {0} import of {1}: {2}", r, Path.GetFileName(file), Describe(obj));
+                }
+                catch (Exception e) { Console.WriteLine("3. {0} import of {1}: {2}", r, Path.GetFileName(file), e.GetType().Name); }
             }
 
             // 4. The edge-only and face-only importers.

@@ -29,10 +29,19 @@ namespace Example
                 var parameters = new ListLabelDomCollectionProjectParameters(root.GetObject("ProjectParameters"));
                 new ListLabelDomProjectParameter(parameters).Contents = expression;
                 var collection = new VariableCollection(ll);
-                foreach (var v in variables)
-                    collection.Add(v[0], v[1]);
-                collection.AddUserObject("Logo", "logo.emf", true);
                 Console.WriteLine("1. project uses: " + expression);
+                foreach (var v in variables)
+                {
+                    try
+                    {
+                        collection.Add(v[0], v[1]);
+                    }
+                    catch (ListLabelException e)
+                    {
+                        Console.WriteLine("   {0} refused, {1}: {2}", v[0], e.GetType().Name, e.Message);
+                    }
+                }
+                collection.AddUserObject("Logo", "logo.emf", true);
                 foreach (Variable v in collection)
                     Console.WriteLine("   {0} = {1} ({2})", v.Name, v.Value, v.IsUsed() ? "used" : "skipped");
                 Console.WriteLine("   defined in the dictionary: " + string.Join(", ", ll.Dictionary.Fields));

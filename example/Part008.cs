@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
@@ -15,7 +16,7 @@ namespace Example
     {
         public static int Run(string[] args)
         {
-            double[] v = args.Select(double.Parse).Concat(new[] { 100.0, 60, 5 }.Skip(args.Length)).ToArray();
+            double[] v = args.Select(a => double.Parse(a, CultureInfo.InvariantCulture)).Concat(new[] { 100.0, 60, 5 }.Skip(args.Length)).ToArray();
             double w = v[0], h = v[1], d = v[2], r = Math.Min(w, h) / 6;
             Console.WriteLine($"008: {w} x {h} rectangle, circle hole r={r} at its centre, distance {d}");
             var rect = new[] { (0.0, 0.0), (w, 0.0), (w, h), (0.0, h) };

@@ -146,7 +146,7 @@ namespace MeldeTec {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern short DoModalDialog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ZalviroDrawing Drawing);
         
-                /// <summary>
+        /// <summary>
         /// implements ZalviroArc.Center
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809344)]

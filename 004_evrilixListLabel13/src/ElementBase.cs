@@ -25,8 +25,8 @@ namespace evrilix.ListLabel13
 
         public void Add(string name, string value)
         {
-            m_Values[name] = value;
             DefineElement(name, value);
+            m_Values[name] = value;
         }
 
         public void Add(string name, string value, LlFieldType fieldType)
@@ -36,14 +36,14 @@ namespace evrilix.ListLabel13
 
         public void Add(string name, IntPtr value, LlFieldType fieldType)
         {
-            m_Values[name] = value;
             DefineElement(name, value, fieldType);
+            m_Values[name] = value;
         }
 
         protected void AddElement(string name, string value, LlFieldType fieldType)
         {
-            m_Values[name] = value;
             DefineElement(name, value, fieldType);
+            m_Values[name] = value;
         }
 
         public abstract ElementBaseEnumerator GetEnumerator();

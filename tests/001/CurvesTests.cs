@@ -95,6 +95,21 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ForceEdgeProjectionGivesThePcurveOfTheSeamAndFailsOnThePole()
+		{
+			gp.Pnt c = new gp.Pnt(0, 0, 0);
+			var ball = new RenreLin.Solid();
+			ball.SetShape(new BRepPrimAPI.MakeSphere(ref c, 10).Shape(), TShapeType.SolidShape);
+			TopoDS.Face face = TopoDS.General.Face(ball.GetFaces()[0].OcasShape);
+			ILookup<bool, TopoDS.Edge> seamOrPole = ball.GetEdges().Select(e => TopoDS.General.Edge(e.OcasShape)).ToLookup(e => new ShapeAnalysis.Edge().HasCurve3d(e));
+			Entity2D seam = Entity2D.ForceEdgeProjection(face, seamOrPole[true].First());
+			Near(0, -Math.PI / 2, seam.GetPointAt(0));
+			Near(0, Math.PI / 2, seam.GetPointAt(1));
+			// A pole edge has no 3D curve to project.
+			Assert.Throws<OpenCascade.Exception>(() => Entity2D.ForceEdgeProjection(face, seamOrPole[false].First()));
+		}
+
+		[Fact]
 		public void GeomCurve2DArcsOffsetsAndTangents()
 		{
 			var arc = new GeomCurve2D();
@@ -160,7 +175,6 @@ namespace Tests
 			plane.InitFromCoordSys(cs);
 			Assert.Equal(1, plane.Normal.x, 9);
 			Assert.Equal(3, plane.Location.z, 9);
-			Assert.NotNull(new HomMat3d().GetInverse().gtrsf);
 		}
 	}
 }

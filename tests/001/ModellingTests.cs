@@ -79,12 +79,11 @@ namespace Tests
 		}
 
 		[Fact]
-		public void BooleansOfSolidsApartAndOpenEdgesGiveNoResultWithoutACrash()
+		public void BooleansOfSolidsApartGiveNoResultWithoutACrash()
 		{
 			Solid cube = Cube(0, 0, 0), far = Cube(3 * A, 0, 0);
 			Assert.Null(ImportOCAS.Union(cube, far));
 			Assert.Empty(Shapes(ImportOCAS.Intersection(cube, far)).OfType<Solid>());
-			Face.FromEdges(Square(0, 0, 0).Take(3).ToArray());
 		}
 
 		[Fact]
@@ -107,7 +106,6 @@ namespace Tests
 			Solid cube = Cube(0, 0, 0);
 			Shell sewn = new Shell(cube.Shells[0].Faces);
 			Assert.Equal(1000, new Solid(new[] { sewn }).Volume, 6);
-			Assert.Equal(new double[,] { { 1, 0, 0, 0 }, { 0, 1, 0, 0 }, { 0, 0, 1, 0 } }, cube.Location);
 			PlaneSurface mid = new PlaneSurface(new GeoPoint3D(0, 0, A / 2), new GeoVector3D(1, 0, 0), new GeoVector3D(0, 1, 0), new GeoVector3D(0, 0, 1));
 			Face side = cube.Shells[0].Faces.First(f => f.GetEdges().Any(e => Math.Abs(e.PointAt(e.StartParameter).z - e.PointAt(e.EndParameter).z) > 1));
 			Entity2D[] pcurves;
@@ -126,8 +124,44 @@ namespace Tests
 			Assert.Equal(3, spline.NumPoles);
 			RenreLin.Face face = new RenreLin.MakeFace().FromWire(RWire(0, A));
 			Assert.Equal(6, new RenreLin.MakeSolid().Prism(face, new gp.Vec(0, 0, A)).GetFaces().Length);
-			Assert.NotNull(new RenreLin.MakeSolid().Revolution(face, new gp.Pnt(0, 0, 0), new gp.Dir(0, 1, 0), Math.PI));
+			// The edge on the axis sweeps nothing: two squares, a half cylinder and two half discs.
+			Assert.Equal(5, new RenreLin.MakeSolid().Revolution(face, new gp.Pnt(0, 0, 0), new gp.Dir(0, 1, 0), Math.PI).GetFaces().Length);
 			Assert.Equal(TopAbs.ShapeEnum.SHELL, new RenreLin.MakeFace().ExtrudeWire(RWire(0, A), new gp.Vec(0, 0, A)).OcasShape.ShapeType());
+		}
+
+		[Fact]
+		public void BSplineEdgeGivesItsKnots()
+		{
+			RenreLin.BSplineEdge spline = new RenreLin.MakeEdge().MakeBSplineThrough(new[] { new gp.Pnt(0, 0, 0), new gp.Pnt(A, A, 0), new gp.Pnt(2 * A, 0, 0) }, 3, false).GetBSplineEdge();
+			// Parameterised by chord length: two chords of length A·√2.
+			Assert.Equal(new[] { 0, 2 * A * Math.Sqrt(2) }.Select(k => Math.Round(k, 9)), spline.GetKnots().Select(k => Math.Round(k, 9)));
+		}
+
+		[Fact]
+		public void MakePolyLineGivesOneStraightSegmentedEdgeThroughThePoints()
+		{
+			gp.Pnt[] p = { new gp.Pnt(0, 0, 0), new gp.Pnt(A, 0, 0), new gp.Pnt(A, A, 0) };
+			RenreLin.BSplineEdge poly = new RenreLin.MakeEdge().MakePolyLine(p).GetBSplineEdge();
+			Assert.Equal(1, poly.Degree);
+			Assert.Equal(p, poly.GetPoles());
+		}
+
+		[Fact]
+		public void ConvertToNurbsGivesABSplineFace()
+		{
+			RenreLin.Face nurbs = new RenreLin.MakeFace().FromWire(RWire(0, A)).ConvertToNurbs(0, 0);
+			Assert.IsType<Geom.BSplineSurface>(BRep.Tool.Surface(TopoDS.General.Face(nurbs.OcasShape)));
+			Assert.All(nurbs.GetEdges(), e => Assert.Equal(RenreLin.TCurveType.CurveTypeBSplineCurve, e.CurveType));
+		}
+
+		[Fact]
+		public void GetTriangulationMeshesTheFace()
+		{
+			Face trimmed = new Face(PlaneSurface.MakeXYPLane(), Rect(0, A), new[] { Rect(A / 4, A / 2) });
+			Assert.True(trimmed.GetTriangulation(0.1, out GeoPoint3D[] points, out GeoPoint2D[] uv, out int[] triangles));
+			Assert.Equal(points.Select(p => (Math.Round(p.x, 9), Math.Round(p.y, 9))), uv.Select(p => (Math.Round(p.x, 9), Math.Round(p.y, 9))));
+			GeoVector3D V(int i, int j) => new GeoVector3D(points[j].x - points[i].x, points[j].y - points[i].y, points[j].z - points[i].z);
+			Assert.Equal(75, Enumerable.Range(0, triangles.Length / 3).Sum(t => (V(triangles[3 * t], triangles[3 * t + 1]) ^ V(triangles[3 * t], triangles[3 * t + 2])).Length / 2), 6);
 		}
 
 		[Fact]

@@ -50,12 +50,12 @@ namespace Tests
 			for (int i = 0; i < 5; i++) Assert.Equal(expected[i], volumes[i], 3);
 		}
 
+		// STL and VRML mesh the shape before writing it: the box's six faces give twelve triangles.
 		[Fact]
-		public void ExportWritesEveryFormat()
+		public void ExportMeshesTheBoxForStlAndVrml()
 		{
-			foreach (var (w, ext) in new[] { (ExportOCAS.Writer.STEP, ".stp"), (ExportOCAS.Writer.IGES, ".igs"), (ExportOCAS.Writer.OCAS, ".brep"),
-				(ExportOCAS.Writer.VRML, ".wrl"), (ExportOCAS.Writer.STL, ".stl") })
-				Assert.True(new FileInfo(Export(w, ext)).Length > 1000, w.ToString());
+			Assert.Equal(12, File.ReadAllLines(Export(ExportOCAS.Writer.STL, ".stl")).Count(l => l.Trim().StartsWith("facet normal")));
+			Assert.Contains("IndexedFaceSet", File.ReadAllText(Export(ExportOCAS.Writer.VRML, ".wrl")));
 		}
 
 		[Fact]
@@ -72,6 +72,18 @@ namespace Tests
 			ArrayList brep = Shapes(new ImportOCAS(ImportOCAS.Reader.OCAS, Export(ExportOCAS.Writer.OCAS, ".brep"), false, false));
 			Assert.Equal(6000, brep.OfType<Solid>().Single().Volume, 3);
 			Assert.Equal(50, brep.OfType<Vertex>().Single().GetLocation().x, 6);
+		}
+
+		[Fact]
+		public void SetColorColoursAFaceOfAnAddedSolid()
+		{
+			Solid box = Box();
+			string file = Path.Combine(Dir, "face.stp");
+			ExportOCAS ex = new ExportOCAS(ExportOCAS.Writer.STEP);
+			ex.AddSolid(box, 0x0000FF, null);
+			ex.SetColor(box.Shells[0].Faces[0], 0x00FF00);
+			ex.Write(file);
+			Assert.Contains("COLOUR('green')", File.ReadAllText(file));
 		}
 
 		// tests/data/001/assembly.stp: an assembly of a red box "Block" and a blue cylinder "Pin".

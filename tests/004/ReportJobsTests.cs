@@ -27,6 +27,17 @@ namespace Tests
                 Assert.Empty(variables);
             }
         }
+
+        [Fact]
+        public void ARefusedNameIsNotKept()
+        {
+            using (var ll = new ListLabel())
+            {
+                var variables = new VariableCollection(ll);
+                Assert.Throws<LL_Parameter_Exception>(() => variables.Add("2nd total", "5"));
+                Assert.Empty(variables);
+            }
+        }
     }
 
     public class ListLabelDomTests
@@ -134,8 +145,7 @@ namespace Tests
             using (var ll = new ListLabel())
             {
                 var e = Assert.Throws<LL_Parameter_Exception>(() => ll.Core.LlDefineVariableExt("1st", "x", LlFieldType.Text));
-                Assert.Equal(ll.Core.LlGetErrortext((int)ListLabelConstants.LL_ERR_PARAMETER), e.Message);
-                Assert.NotEqual("", e.Message);
+                Assert.Equal("A parameter is not valid.", e.Message);
                 Assert.Equal(1, ll.Core.LlDefineVariableExt("NotInProject", "x", LlFieldType.Text));
             }
         }

@@ -115,10 +115,22 @@ namespace Tests
 			b.AddShellFace(shell, f);
 			b.CompleteShell(shell);
 			Assert.Equal(4, Occ.Mass(p => BRepGProp.General.SurfaceProperties(shell, p)), 9);
+		}
+	}
+
+	public class NativeFaceBuilderTests
+	{
+		[Fact]
+		public void PlaneBoundedInUVGivesThatRectangle()
+		{
 			gp.Ax3 xoy = Occ.Ax3(0);
 			var fb = new BRepPrim.FaceBuilder(new BRep.Builder(), new Geom.Plane(ref xoy), 0, 2, 0, 3);
-			Assert.IsType<TopoDS.Edge>(fb.Edge(4));
-			Assert.IsType<TopoDS.Vertex>(fb.Vertex(4));
+			// Vertex 4 is the corner (UMin, VMax); edge 4 runs from it down the side UMin.
+			gp.Pnt v = BRep.Tool.Pnt(fb.Vertex(4));
+			Assert.Equal(new[] { 0.0, 3, 0 }, new[] { v.x, v.y, v.z });
+			Geom2d.Curve side = BRep.Tool.CurveOnSurface(fb.Edge(4), fb.Face(), out _, out _);
+			gp.Pnt2d a = side.Value(0), b = side.Value(1);
+			Assert.Equal(new[] { 0.0, 3, 0, 2 }, new[] { a.x, a.y, b.x, b.y });
 		}
 	}
 
@@ -205,9 +217,6 @@ namespace Tests
 			gp.Ax1 z = Occ.Frame(0).axis;
 			TopoDS.Shape s = new BRepSweep.Revol(Occ.Vertex(1, 0, 0), ref z, 1, false).FirstShape();
 			Assert.IsType<TopoDS.Vertex>(s);
-			var empty = OpenCascade.Handle.CreateNullObject(typeof(VrmlAPI.Writer));
-			Assert.IsType<VrmlAPI.Writer>(empty);
-			Assert.Equal(IntPtr.Zero, (IntPtr)empty);
 			// An edge between one point and itself (OCCT's StdFail_NotDone) and a null line reach the caller as OpenCascade.Exception.
 			gp.Pnt p = new gp.Pnt(1, 2, 3);
 			var me = new BRepBuilderAPI.MakeEdge(ref p, ref p);

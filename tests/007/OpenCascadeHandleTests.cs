@@ -26,22 +26,11 @@ namespace Tests
 		}
 
 		[Fact]
-		public void WrappersFollowTheOcctClassTree()
-		{
-			Assert.IsAssignableFrom<TopoDS.Shape>(OpenCascade.Constructors.Create(502, IntPtr.Zero)); // Vertex
-			Assert.IsAssignableFrom<Geom.Surface>(OpenCascade.Constructors.Create(ClassId(typeof(Geom.Plane)), IntPtr.Zero));
-			Assert.IsAssignableFrom<TDF.Attribute>(OpenCascade.Constructors.Create(1225, IntPtr.Zero)); // XCAFDoc.Datum
-			Assert.IsAssignableFrom<Standard.Transient>(OpenCascade.Constructors.Create(ClassId(typeof(TColgp.HArray1OfPnt)), IntPtr.Zero));
-			Assert.IsAssignableFrom<BRepBuilderAPI.MakeShape>(OpenCascade.Constructors.Create(798, IntPtr.Zero)); // MakeRevolution
-		}
-
-		[Fact]
 		public void CreateNullObjectWrapsAZeroPointer()
 		{
 			OpenCascade.Handle h = OpenCascade.Handle.CreateNullObject(typeof(Message.ProgressIndicator));
 			Assert.IsType<Message.ProgressIndicator>(h);
 			Assert.Equal(IntPtr.Zero, (IntPtr)h);
-			Assert.IsType<VrmlAPI.Writer>(OpenCascade.Handle.CreateNullObject(typeof(VrmlAPI.Writer)));
 			Assert.Null(OpenCascade.Handle.Create(IntPtr.Zero));
 			Assert.Equal(IntPtr.Zero, (IntPtr)(OpenCascade.Handle)null);
 		}

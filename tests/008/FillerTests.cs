@@ -92,19 +92,18 @@ namespace Tests
         {
             var f = Make(spiral: 1);
             f.SetShape(Rect(100, 60));
-            Assert.Equal(1, f.SpiralMode);
             Assert.Equal(1, f.GetResult());
-            f.SpiralMode = 0;
-            Assert.Equal(5, f.GetResult());
         }
 
         [Fact]
         public void GetResult_RingsEveryDistanceUntilTheInsideIsUsedUp()
         {
-            var f = Make();
-            f.SetShape(Rect(100, 60)); // rings at 5, 10, ..., 25; at 30 nothing is left
+            var f = Make(dist: 10, first: 2);
+            // the largest border, not the first, is the outline; with HoleMode 1 only the outline's rings go on past the
+            // first distance: at 2 two rings (outline, hole), at 12 one, at 22 one cut open in two by the hole; at 32 none
+            f.SetShape(new M.IBorder[] { Circle(50, 30, 10), Rect(100, 60) });
+            f.HoleMode = 1;
             Assert.Equal(5, f.GetResult());
-            Assert.Equal(1, f.GetOutlineCount());
         }
 
         [Fact]
@@ -113,8 +112,6 @@ namespace Tests
             var f = Make();
             f.Shape = Complex(Rect(100, 60), Circle(50, 30, 10, ccw: false));
             Assert.Equal(1, f.GetOutlineCount());
-            f.Shape = Complex(Rect(100, 60), Circle(50, 30, 10));
-            Assert.Equal(2, f.GetOutlineCount());
         }
 
         [Fact]

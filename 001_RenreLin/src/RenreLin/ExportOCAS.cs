@@ -172,8 +172,17 @@ namespace RenreLin
         }
 
 
+        /// <summary>
+        /// Colours a face added before, alone or as a face of an added solid or shell (which then
+        /// gets a sub-shape label). In compound mode the colour is ignored, as in AddFace.
+        /// </summary>
         public void SetColor(ZenviLix.Face face, int color)
         {
+            TDF.Label label = null;
+            if (this.doc != null && assembly.Search(face.face, ref label, false, false, true))
+            {
+                SetColor(label, color);
+            }
         }
 
         /// <summary>

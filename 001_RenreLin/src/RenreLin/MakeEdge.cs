@@ -238,8 +238,16 @@ namespace RenreLin
 		/// <returns>Evtl. mehrere Segmente in Kante verpackt</returns>
 		public Edge MakePolyLine(Pnt[] points)
 		{
-
-			return null;
+			// A degree-1 B-spline with the points as poles: knot i at point i, the end knots doubled.
+			double[] knots = new double[points.Length];
+			int[] mults = new int[points.Length];
+			for (int i = 0; i < points.Length; ++i)
+			{
+				knots[i] = i;
+				mults[i] = 1;
+			}
+			mults[0] = mults[points.Length - 1] = 2;
+			return MakeBSpline(points, null, knots, mults, 1, false);
 		}
 	}
 }

@@ -252,10 +252,6 @@ namespace ZenviLix
         {
             BRepTools.General.UVBounds(this.face, out umin, out umax, out vmin, out vmax); 
         }
-        /// <summary>
-        /// Always returns false with all outputs null; callers must handle the lack of
-        /// triangulation.
-        /// </summary>
         public bool GetTriangulation(
             double deflection,
             out GeoPoint3D[] points,
@@ -264,11 +260,38 @@ namespace ZenviLix
         {
             try
             {
-                points = null;
-                uvpoints = null;
-                triangles = null;
-                return false;
-
+                new BRepMesh.IncrementalMesh(this.face, deflection, false, 0.5, false);
+                TopLoc.Location loc = new TopLoc.Location();
+                Poly.Triangulation tri = BRep.Tool.Triangulation(this.face, loc);
+                if (tri == null)
+                {
+                    points = null;
+                    uvpoints = null;
+                    triangles = null;
+                    return false;
+                }
+                // The nodes are kept relative to the face's location; they are placed with it here.
+                gp.Trsf t = loc.Transformation();
+                points = new GeoPoint3D[tri.NbNodes()];
+                uvpoints = new PellaVel.GeoPoint2D[tri.NbNodes()];
+                for (int i = 0; i < points.Length; i++)
+                {
+                    gp.Pnt p = tri.Node(i + 1);
+                    points[i] = new GeoPoint3D(t.Value(1, 1) * p.x + t.Value(1, 2) * p.y + t.Value(1, 3) * p.z + t.Value(1, 4),
+                        t.Value(2, 1) * p.x + t.Value(2, 2) * p.y + t.Value(2, 3) * p.z + t.Value(2, 4),
+                        t.Value(3, 1) * p.x + t.Value(3, 2) * p.y + t.Value(3, 3) * p.z + t.Value(3, 4));
+                    uvpoints[i] = tri.UVNode(i + 1);
+                }
+                // Three indices into points per triangle; the kernel counts nodes from 1.
+                triangles = new int[3 * tri.NbTriangles()];
+                for (int i = 0; i < tri.NbTriangles(); i++)
+                {
+                    tri.Triangle(i + 1).Get(out int n1, out int n2, out int n3);
+                    triangles[3 * i] = n1 - 1;
+                    triangles[3 * i + 1] = n2 - 1;
+                    triangles[3 * i + 2] = n3 - 1;
+                }
+                return true;
             }
             catch (OpenCascade.Exception k)
             {

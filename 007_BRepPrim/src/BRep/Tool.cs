@@ -18,6 +18,8 @@ namespace BRep
   private static extern IntPtr BRep_Tool_Surface_2(IntPtr F);
   [DllImport("OCasToDotNet.dll")]
   private static extern IntPtr BRep_Tool_Surface_1(IntPtr F, IntPtr L);
+  [DllImport("OCasToDotNet.dll")]
+  private static extern IntPtr BRep_Tool_Triangulation_3(IntPtr theFace, IntPtr theLocation);
   public static Geom.Curve Curve(TopoDS.Edge E, TopLoc.Location L, out double First, out double Last)
   {
    try { return OpenCascade.Handle.Create(BRep_Tool_Curve_9(E, L, out First, out Last)) as Geom.Curve; }
@@ -56,6 +58,13 @@ namespace BRep
   public static Geom.Surface Surface(TopoDS.Face F, TopLoc.Location L)
   {
    try { return OpenCascade.Handle.Create(BRep_Tool_Surface_1(F, L)) as Geom.Surface; }
+   catch (SEHException) { throw new OpenCascade.Exception(); }
+   catch (AccessViolationException)
+    { throw new OpenCascade.Exception("Access violation in OpenCascade");}
+  }
+  public static Poly.Triangulation Triangulation(TopoDS.Face theFace, TopLoc.Location theLocation)
+  {
+   try { return OpenCascade.Handle.Create(BRep_Tool_Triangulation_3(theFace, theLocation)) as Poly.Triangulation; }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}

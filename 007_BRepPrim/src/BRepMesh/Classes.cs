@@ -95,10 +95,6 @@ namespace BRepMesh
 	{
 		internal FastDiscret (System.IntPtr h) : base(h){}
 	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(949)] public class IncrementalMesh : DiscretRoot
-	{
-		internal IncrementalMesh (System.IntPtr h) : base(h){}
-	}
 	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(950)] public class ShapeTool : Standard.Transient
 	{
 		internal ShapeTool (System.IntPtr h) : base(h){}

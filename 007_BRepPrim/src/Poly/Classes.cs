@@ -27,12 +27,4 @@ namespace Poly
 	{
 		internal PolygonOnTriangulation (System.IntPtr h) : base(h){}
 	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(924)] public class Triangle : OpenCascade.Handle
-	{
-		internal Triangle (System.IntPtr h) : base(h){}
-	}
-	[System.Security.SuppressUnmanagedCodeSecurity] [OpenCascade.ClassId(925)] public class Triangulation : Standard.Transient
-	{
-		internal Triangulation (System.IntPtr h) : base(h){}
-	}
 }

@@ -11,6 +11,8 @@ namespace XCAFDoc
   [DllImport("OCasToDotNet.dll")]
   private static extern IntPtr XCAFDoc_ShapeTool_FindShape_16(IntPtr handle, IntPtr S, bool findInstance);
   [DllImport("OCasToDotNet.dll")]
+  private static extern bool XCAFDoc_ShapeTool_Search_14(IntPtr handle, IntPtr S, ref IntPtr L, bool findInstance, bool findComponent, bool findSubshape);
+  [DllImport("OCasToDotNet.dll")]
   private static extern void XCAFDoc_ShapeTool_GetFreeShapes_29(IntPtr handle, IntPtr FreeLabels);
   [DllImport("OCasToDotNet.dll")]
   private static extern IntPtr XCAFDoc_ShapeTool_GetShape_18(IntPtr L);
@@ -46,6 +48,19 @@ namespace XCAFDoc
   public virtual TDF.Label FindShape(TopoDS.Shape S, bool findInstance)
   {
    try { return OpenCascade.Handle.Create(XCAFDoc_ShapeTool_FindShape_16(handle, S, findInstance)) as TDF.Label; }
+   catch (SEHException) { throw new OpenCascade.Exception(); }
+   catch (AccessViolationException)
+    { throw new OpenCascade.Exception("Access violation in OpenCascade");}
+  }
+  public virtual bool Search(TopoDS.Shape S, ref TDF.Label L, bool findInstance, bool findComponent, bool findSubshape)
+  {
+   try
+   {
+    IntPtr L_ = L;
+    bool re = XCAFDoc_ShapeTool_Search_14(handle, S, ref L_, findInstance, findComponent, findSubshape);
+    L = OpenCascade.Handle.Create(L_) as TDF.Label;
+    return re;
+   }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}

@@ -9,9 +9,10 @@ OCN_EXPORT void BRep_Builder_MakeVertex_44(void* h, void* V, const gp_Pnt* P, do
   OCN_TRY ocn::val<BRep_Builder>(h).MakeVertex(ocn::shp<TopoDS_Vertex>(V), *P, Tol); OCN_END()
 }
 
-// --- part 001 import/export (h010): BRep_Tool ----------------------------------------------------
+// --- part 001 import/export: BRep_Tool -----------------------------------------------------------
 #include <BRep_Tool.hxx>
 #include <Geom_Surface.hxx>
+#include <Poly_Triangulation.hxx>
 #include <TopLoc_Location.hxx>
 #include <TopoDS_Face.hxx>
 #include <TopoDS_Vertex.hxx>
@@ -21,9 +22,14 @@ OCN_EXPORT void* BRep_Tool_Surface_1(void* F, void* L)
 {
   OCN_TRY return ocn::ref(BRep_Tool::Surface(ocn::shp<TopoDS_Face>(F), ocn::val<TopLoc_Location>(L))); OCN_END(nullptr)
 }
+// The face's mesh, null when it has none; L gets the location its nodes are relative to.
+OCN_EXPORT void* BRep_Tool_Triangulation_3(void* F, void* L)
+{
+  OCN_TRY return ocn::ref(BRep_Tool::Triangulation(ocn::shp<TopoDS_Face>(F), ocn::val<TopLoc_Location>(L))); OCN_END(nullptr)
+}
 OCN_EXPORT void* BRep_Tool_Surface_2(void* F) { OCN_TRY return ocn::ref(BRep_Tool::Surface(ocn::shp<TopoDS_Face>(F))); OCN_END(nullptr) }
 
-// --- part 001 modelling (h011): BRep_Tool curves of an edge (RenreLin.Edge's curve data). The
+// --- part 001 modelling: BRep_Tool curves of an edge (RenreLin.Edge's curve data). The
 // location form writes the edge's location into the given TopLoc_Location. ------------------------
 #include <Geom2d_Curve.hxx>
 #include <Geom_Curve.hxx>

@@ -32,17 +32,25 @@ OCN_EXPORT void* BRepBuilderAPI_MakeEdge_Edge_49(void* h)
 {
   OCN_TRY return ocn::shape(val<BRepBuilderAPI_MakeEdge>(h).Edge(), ocn::cid::TopoDS_Edge); OCN_END(nullptr)
 }
+OCN_EXPORT void* BRepBuilderAPI_NurbsConvert_Create_0()
+{
+  OCN_TRY return ocn::make<BRepBuilderAPI_NurbsConvert>(ocn::cid::BRepBuilderAPI_NurbsConvert); OCN_END(nullptr)
+}
 OCN_EXPORT void* BRepBuilderAPI_NurbsConvert_Create_1(void* S, int Copy)
 {
   OCN_TRY
     return ocn::make<BRepBuilderAPI_NurbsConvert>(ocn::cid::BRepBuilderAPI_NurbsConvert, shp<TopoDS_Shape>(S), ocn::b(Copy));
   OCN_END(nullptr)
 }
+OCN_EXPORT void BRepBuilderAPI_NurbsConvert_Perform_2(void* h, void* S, int Copy)
+{
+  OCN_TRY val<BRepBuilderAPI_NurbsConvert>(h).Perform(shp<TopoDS_Shape>(S), ocn::b(Copy)); OCN_END()
+}
 
-// --- part 001 import/export (h010) ---------------------------------------------------------------
+// --- part 001 import/export ----------------------------------------------------------------------
 OCN_EXPORT int BRepBuilderAPI_Command_IsDone_0(void* h) { OCN_TRY return val<BRepBuilderAPI_Command>(h).IsDone() ? 1 : 0; OCN_END(0) }
 
-// --- part 001 modelling (h011): wires, faces, solids, sewing, edges on curves ----------------------
+// --- part 001 modelling: wires, faces, solids, sewing, edges on curves -----------------------------
 #include <BRepBuilderAPI_Command.hxx>
 #include <BRepBuilderAPI_MakeFace.hxx>
 #include <BRepBuilderAPI_MakeSolid.hxx>
@@ -112,7 +120,7 @@ OCN_EXPORT int BRepBuilderAPI_Sewing_NbMultipleEdges_10(void* h) { OCN_TRY retur
 OCN_EXPORT int BRepBuilderAPI_Sewing_NbDegeneratedShapes_17(void* h) { OCN_TRY return ocn::hnd<OcnSew>(h)->NbDegeneratedShapes(); OCN_END(0) }
 OCN_EXPORT int BRepBuilderAPI_Sewing_NbDeletedFaces_25(void* h) { OCN_TRY return ocn::hnd<OcnSew>(h)->NbDeletedFaces(); OCN_END(0) }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <BRepBuilderAPI_MakeEdge.hxx>
 #include <BRepBuilderAPI_MakeEdge2d.hxx>
 #include <BRepLib.hxx>

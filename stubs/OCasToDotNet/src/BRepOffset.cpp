@@ -15,7 +15,7 @@ OCN_EXPORT void* BRepOffset_Surface_0(void* S, double Offset, int* Status)
   OCN_END(nullptr)
 }
 
-// --- part 001 modelling (h011): BRepOffset_MakeOffset (007's BRepOffset/MakeOffset.cs) ------------
+// --- part 001 modelling: BRepOffset_MakeOffset (007's BRepOffset/MakeOffset.cs) -------------------
 #include <BRepOffset_MakeOffset.hxx>
 
 OCN_EXPORT void* BRepOffset_MakeOffset_Create_1(void* S, double Offset, double Tol, int Mode, int Intersection, int SelfInter, int Join)

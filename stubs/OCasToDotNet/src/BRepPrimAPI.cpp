@@ -32,7 +32,7 @@ OCN_EXPORT void* BRepPrimAPI_MakeRevolution_Revolution_9(void* h)
   OCN_TRY return ocn::copy(ocn::cid::BRepPrim_Revolution, ocn::val<MR>(h).Revolution()); OCN_END(nullptr)
 }
 
-// --- part 001 import/export (h010): primitive solids --------------------------------------------
+// --- part 001 import/export: primitive solids ---------------------------------------------------
 #include <BRepPrimAPI_MakeBox.hxx>
 #include <BRepPrimAPI_MakeCone.hxx>
 #include <BRepPrimAPI_MakeCylinder.hxx>
@@ -66,7 +66,7 @@ OCN_EXPORT void* BRepPrimAPI_MakeTorus_Create_4(const gp_Ax2* A, double R1, doub
 }
 OCN_EXPORT void BRepPrimAPI_MakeOneAxis_Build_1(void* h) { OCN_TRY ocn::val<BRepPrimAPI_MakeOneAxis>(h).Build(); OCN_END() }
 
-// --- part 001 modelling (h011): the sweeps BRepPrimAPI_MakePrism and BRepPrimAPI_MakeRevol; IsDone
+// --- part 001 modelling: the sweeps BRepPrimAPI_MakePrism and BRepPrimAPI_MakeRevol; IsDone
 // and Shape come through BRepBuilderAPI_MakeShape. --------------------------------------------------
 #include <BRepPrimAPI_MakePrism.hxx>
 #include <BRepPrimAPI_MakeRevol.hxx>

@@ -2,7 +2,7 @@
 // curves, surfaces, 2D entities, hidden lines, tangents and frames, handed on to OCCT 7.6.
 #include "OCasToDotNet.hxx"
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <Bnd_Box2d.hxx>
 OCN_EXPORT void* Bnd_Box2d_Create_0()
 {

@@ -15,7 +15,7 @@ OCN_EXPORT void* Geom_TrimmedCurve_Create_0(void* C, double U1, double U2, int S
   OCN_TRY return ocn::ref(new Geom_TrimmedCurve(ocn::hnd<Geom_Curve>(C), U1, U2, ocn::b(Sense))); OCN_END(nullptr)
 }
 
-// --- part 001 import/export (h010): curve queries the edges of an imported shape go through. The
+// --- part 001 import/export: curve queries the edges of an imported shape go through. The
 // wrapper's overrides (Geom_Line_D0_17, Geom_BSplineCurve_FirstParameter_45, ...) hand on to the
 // same virtual OCCT member. ------------------------------------------------------------------------
 #include <Geom_BSplineCurve.hxx>
@@ -49,7 +49,7 @@ OCN_CURVE_D1(Geom_BSplineCurve, 33)
 OCN_EXPORT gp_Pnt Geom_Curve_Value_17(void* h, double U) { OCN_TRY return OcnCurveOf(h)->Value(U); OCN_END(gp_Pnt()) }
 OCN_EXPORT void* Geom_TrimmedCurve_BasisCurve_4(void* h) { OCN_TRY return ocn::ref(OcnCurveOf<Geom_TrimmedCurve>(h)->BasisCurve()); OCN_END(nullptr) }
 
-// --- part 001 modelling (h011): the curve data RenreLin's LineEdge, CircleEdge, EllipseEdge and
+// --- part 001 modelling: the curve data RenreLin's LineEdge, CircleEdge, EllipseEdge and
 // BSplineEdge read, and B-spline curves built from poles. Copy() hands out a new counted copy;
 // Circ()/Elips() hand out owned gp values. -------------------------------------------------------
 #include <Geom_Circle.hxx>
@@ -81,7 +81,8 @@ OCN_EXPORT int Geom_BSplineCurve_IsPeriodic_28(void* h) { OCN_TRY return OcnCurv
 OCN_EXPORT int Geom_BSplineCurve_IsRational_29(void* h) { OCN_TRY return OcnCurveOf<Geom_BSplineCurve>(h)->IsRational() ? 1 : 0; OCN_END(0) }
 OCN_EXPORT int Geom_BSplineCurve_NbKnots_58(void* h) { OCN_TRY return OcnCurveOf<Geom_BSplineCurve>(h)->NbKnots(); OCN_END(0) }
 OCN_EXPORT int Geom_BSplineCurve_NbPoles_59(void* h) { OCN_TRY return OcnCurveOf<Geom_BSplineCurve>(h)->NbPoles(); OCN_END(0) }
-OCN_EXPORT void Geom_BSplineCurve_Knots_47(void* h, void* K) { OCN_TRY OcnCurveOf<Geom_BSplineCurve>(h)->Knots(ocn::val<TColStd_Array1OfReal>(K)); OCN_END() }
+// Fills K by position, as the wrapped call did (7.6's Knots(K) refuses bounds outside 1..NbKnots).
+OCN_EXPORT void Geom_BSplineCurve_Knots_47(void* h, void* K) { OCN_TRY ocn::val<TColStd_Array1OfReal>(K) = OcnCurveOf<Geom_BSplineCurve>(h)->Knots(); OCN_END() }
 OCN_EXPORT void Geom_BSplineCurve_Multiplicities_56(void* h, void* M)
 {
   OCN_TRY OcnCurveOf<Geom_BSplineCurve>(h)->Multiplicities(ocn::val<TColStd_Array1OfInteger>(M)); OCN_END()
@@ -103,7 +104,7 @@ OCN_EXPORT void* Geom_Ellipse_Elips_5(void* h) { OCN_TRY return ocn::copy(ocn::c
 OCN_EXPORT double Geom_Ellipse_MajorRadius_13(void* h) { OCN_TRY return OcnCurveOf<Geom_Ellipse>(h)->MajorRadius(); OCN_END(0.0) }
 OCN_EXPORT double Geom_Ellipse_MinorRadius_14(void* h) { OCN_TRY return OcnCurveOf<Geom_Ellipse>(h)->MinorRadius(); OCN_END(0.0) }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <Geom_BSplineSurface.hxx>
 #include <Geom_Conic.hxx>
 #include <Geom_ConicalSurface.hxx>

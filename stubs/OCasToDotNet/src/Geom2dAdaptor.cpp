@@ -2,7 +2,7 @@
 // curves, surfaces, 2D entities, hidden lines, tangents and frames, handed on to OCCT 7.6.
 #include "OCasToDotNet.hxx"
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <Geom2dAdaptor_Curve.hxx>
 #include <Geom2d_Curve.hxx>
 OCN_EXPORT void* Geom2dAdaptor_Curve_Create_1(void* C)

@@ -2,7 +2,7 @@
 // curves, surfaces, 2D entities, hidden lines, tangents and frames, handed on to OCCT 7.6.
 #include "OCasToDotNet.hxx"
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <GccEnt_Position.hxx>
 #include <Geom2dAdaptor_Curve.hxx>
 #include <Geom2dGcc_Circ2d3Tan.hxx>

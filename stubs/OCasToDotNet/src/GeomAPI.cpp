@@ -23,7 +23,7 @@ OCN_EXPORT void GeomAPI_Interpolate_Perform_5(void* h) { OCN_TRY val<OcnItp>(h).
 OCN_EXPORT int GeomAPI_Interpolate_IsDone_8(void* h) { OCN_TRY return val<OcnItp>(h).IsDone() ? 1 : 0; OCN_END(0) }
 OCN_EXPORT void* GeomAPI_Interpolate_Curve_6(void* h) { OCN_TRY return ocn::ref(val<OcnItp>(h).Curve()); OCN_END(nullptr) }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <Geom2d_Curve.hxx>
 #include <GeomAPI.hxx>
 #include <GeomAPI_IntCS.hxx>

@@ -2,7 +2,7 @@
 // curves, surfaces, 2D entities, hidden lines, tangents and frames, handed on to OCCT 7.6.
 #include "OCasToDotNet.hxx"
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <Geom2d_Curve.hxx>
 #include <GeomProjLib.hxx>
 #include <Geom_Curve.hxx>

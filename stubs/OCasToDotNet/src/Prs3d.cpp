@@ -2,7 +2,7 @@
 // curves, surfaces, 2D entities, hidden lines, tangents and frames, handed on to OCCT 7.6.
 #include "OCasToDotNet.hxx"
 
-// --- part 001 hidden lines (h012): Prs3d_Projector is gone in 7.6. Its constructor is mapped onto
+// --- part 001 hidden lines: Prs3d_Projector is gone in 7.6. Its constructor is mapped onto
 // the HLRAlgo_Projector it used to hold: a parallel (or, with Pers, perspective) projection whose
 // viewing frame has its origin at At, its Z axis along the view direction D (towards the viewer)
 // and its Y axis along Up; Projector() hands out a copy of that HLRAlgo_Projector. -------------------

@@ -48,14 +48,14 @@ OCN_EXPORT void* ShapeAnalysis_Edge_LastVertex_13(void* h, void* E)
   OCN_TRY return ocn::shape(val<SAE>(h).LastVertex(shp<TopoDS_Edge>(E)), ocn::cid::TopoDS_Vertex); OCN_END(nullptr)
 }
 
-// --- part 001 modelling (h011): ShapeAnalysis_Shell (free-edge check before a shell becomes a solid)
+// --- part 001 modelling: ShapeAnalysis_Shell (free-edge check before a shell becomes a solid)
 #include <ShapeAnalysis_Shell.hxx>
 
 OCN_EXPORT void* ShapeAnalysis_Shell_Create_0() { OCN_TRY return ocn::make<ShapeAnalysis_Shell>(ocn::cid::ShapeAnalysis_Shell); OCN_END(nullptr) }
 OCN_EXPORT void ShapeAnalysis_Shell_LoadShells_2(void* h, void* S) { OCN_TRY ocn::val<ShapeAnalysis_Shell>(h).LoadShells(ocn::shp<TopoDS_Shape>(S)); OCN_END() }
 OCN_EXPORT int ShapeAnalysis_Shell_HasFreeEdges_9(void* h) { OCN_TRY return ocn::val<ShapeAnalysis_Shell>(h).HasFreeEdges() ? 1 : 0; OCN_END(0) }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <Bnd_Box2d.hxx>
 #include <Geom2d_Curve.hxx>
 #include <Geom_Surface.hxx>
@@ -91,7 +91,7 @@ OCN_EXPORT int ShapeAnalysis_Surface_Singularity_12(void* h, int num, double* pr
   OCN_TRY Standard_Boolean uisodeg_ = Standard_False; auto r_ = ocn::hnd<ShapeAnalysis_Surface>(h)->Singularity(num, *preci, *P3d, *firstP2d, *lastP2d, *firstpar, *lastpar, uisodeg_); *uisodeg = uisodeg_ ? 1 : 0; return r_ ? 1 : 0; OCN_END(0)
 }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <Geom2d_Curve.hxx>
 #include <Geom_Surface.hxx>
 #include <ShapeAnalysis_Edge.hxx>

@@ -15,7 +15,7 @@ OCN_EXPORT void* ShapeConstruct_ConvertCurveToBSpline_0(void* C, double first, d
   OCN_END(nullptr)
 }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <Geom_Curve.hxx>
 #include <Geom2d_Curve.hxx>
 #include <Geom2d_BSplineCurve.hxx>
@@ -49,7 +49,7 @@ OCN_EXPORT int ShapeConstruct_ProjectCurveOnSurface_Perform_9(void* h, void** c3
 {
   OCN_TRY
     Handle(ShapeConstruct_ProjectCurveOnSurface) p = ocn::hnd<ShapeConstruct_ProjectCurveOnSurface>(h);
-    Handle(Geom_Curve) c = ocn::opt<Geom_Curve>(*c3d);
+    Handle(Geom_Curve) c = ocn::hnd<Geom_Curve>(*c3d);
     Handle(Geom2d_Curve) c2;
     bool ok = p->Perform(c, First, Last, c2);
     if (!ok) ok = p->PerformByProjLib(c, First, Last, c2, (GeomAbs_Shape)continuity, maxdeg, nbinterval);

@@ -30,7 +30,7 @@ OCN_EXPORT void* ShapeFix_Solid_SolidFromShell_4(void* h, void* S)
   OCN_TRY return ocn::shape(hnd<ShapeFix_Solid>(h)->SolidFromShell(shp<TopoDS_Shell>(S)), ocn::cid::TopoDS_Solid); OCN_END(nullptr)
 }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <Geom_Surface.hxx>
 #include <ShapeFix_Edge.hxx>
 #include <ShapeFix_Wire.hxx>

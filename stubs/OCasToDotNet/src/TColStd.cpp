@@ -22,7 +22,7 @@ OCN_EXPORT int TColStd_Array1OfInteger_Length_11(void* h) { OCN_TRY return val<T
 OCN_EXPORT void TColStd_Array1OfInteger_SetValue_31(void* h, int i, int v) { OCN_TRY val<TColStd_Array1OfInteger>(h).SetValue(i, v); OCN_END() }
 OCN_EXPORT int TColStd_Array1OfInteger_Value_25(void* h, int i) { OCN_TRY return val<TColStd_Array1OfInteger>(h).Value(i); OCN_END(0) }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <TColStd_Array2OfReal.hxx>
 #include <TColStd_HArray1OfBoolean.hxx>
 OCN_EXPORT void* TColStd_Array2OfReal_Create_1(int theRowLower, int theRowUpper, int theColLower, int theColUpper)

@@ -20,7 +20,7 @@ OCN_EXPORT void TColgp_HArray1OfPnt_SetValue_31(void* h, int i, const gp_Pnt* P)
   OCN_TRY ocn::hnd<TColgp_HArray1OfPnt>(h)->SetValue(i, *P); OCN_END()
 }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <TColgp_Array1OfPnt2d.hxx>
 #include <TColgp_Array1OfVec.hxx>
 #include <TColgp_Array2OfPnt.hxx>

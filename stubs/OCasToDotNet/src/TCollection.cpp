@@ -21,7 +21,7 @@ OCN_EXPORT const char* TCollection_HAsciiString_ToCString_57(void* h)
   OCN_TRY return ocn::hnd<TCollection_HAsciiString>(h)->ToCString(); OCN_END(nullptr)
 }
 
-// --- part 001 import/export (h010): extended strings read back from documents -------------------
+// --- part 001 import/export: extended strings read back from documents --------------------------
 OCN_EXPORT void* TCollection_ExtendedString_Create_0()
 {
   OCN_TRY return ocn::make<TCollection_ExtendedString>(ocn::cid::TCollection_ExtendedString); OCN_END(nullptr)

@@ -15,7 +15,7 @@ OCN_EXPORT void* TDocStd_Document_Main_11(void* h)
   OCN_TRY return ocn::label(ocn::hnd<TDocStd_Document>(h)->Main()); OCN_END(nullptr)
 }
 
-// --- part 001 import/export (h010) ---------------------------------------------------------------
+// --- part 001 import/export ----------------------------------------------------------------------
 OCN_EXPORT int TDocStd_Document_IsEmpty_12(void* h)
 {
   OCN_TRY

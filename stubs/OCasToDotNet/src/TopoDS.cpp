@@ -10,7 +10,7 @@ OCN_EXPORT void* TopoDS_Face_Create_0() { OCN_TRY return ocn::shape(TopoDS_Shape
 OCN_EXPORT void* TopoDS_Shell_Create_0() { OCN_TRY return ocn::shape(TopoDS_Shape(), ocn::cid::TopoDS_Shell); OCN_END(nullptr) }
 OCN_EXPORT void* TopoDS_Compound_Create_0() { OCN_TRY return ocn::shape(TopoDS_Shape(), ocn::cid::TopoDS_Compound); OCN_END(nullptr) }
 
-// --- part 001 import/export (h010): shape queries, downcasts, iterator and builder ---------------
+// --- part 001 import/export: shape queries, downcasts, iterator and builder ----------------------
 #include <TopoDS_Builder.hxx>
 #include <TopoDS_Compound.hxx>
 #include <TopoDS_CompSolid.hxx>

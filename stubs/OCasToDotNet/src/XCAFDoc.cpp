@@ -37,7 +37,7 @@ OCN_EXPORT void XCAFDoc_Datum_Paste_10(void* h, void* Into, void* RT)
   OCN_TRY Dt(h)->Paste(hnd<XCAFDoc_Datum>(Into), ocn::opt<TDF_RelocationTable>(RT)); OCN_END()
 }
 
-// --- part 001 import/export (h010): the shape, colour and layer tools of an XCAF document ------
+// --- part 001 import/export: the shape, colour and layer tools of an XCAF document -------------
 #include <Quantity_Color.hxx>
 #include <TCollection_ExtendedString.hxx>
 #include <TDF_Data.hxx>
@@ -115,6 +115,16 @@ OCN_EXPORT void* XCAFDoc_ShapeTool_AddShape_21(void* h, void* S, int makeAssembl
 OCN_EXPORT void* XCAFDoc_ShapeTool_FindShape_16(void* h, void* S, int findInstance)
 {
   OCN_TRY return ocn::label(OcnXcafTool<XCAFDoc_ShapeTool>(h)->FindShape(ocn::val<TopoDS_Shape>(S), ocn::b(findInstance))); OCN_END(nullptr)
+}
+// *L gets a new label (a null label when the shape isn't found); the one passed in stays the caller's.
+OCN_EXPORT int XCAFDoc_ShapeTool_Search_14(void* h, void* S, void** L, int findInstance, int findComponent, int findSubshape)
+{
+  OCN_TRY
+    TDF_Label l;
+    bool found = OcnXcafTool<XCAFDoc_ShapeTool>(h)->Search(ocn::val<TopoDS_Shape>(S), l, ocn::b(findInstance), ocn::b(findComponent), ocn::b(findSubshape));
+    *L = ocn::label(l);
+    return found ? 1 : 0;
+  OCN_END(0)
 }
 OCN_EXPORT void XCAFDoc_ShapeTool_GetFreeShapes_29(void* h, void* seq)
 {

@@ -13,7 +13,7 @@ OCN_EXPORT void* gp_Lin2d_Create_2(const gp_Pnt2d* P, const gp_Dir2d* V)
 }
 OCN_EXPORT gp_Ax3 gp_Ax3_Create_3(const gp_Pnt* P, const gp_Dir* V) { OCN_TRY return gp_Ax3(*P, *V); OCN_END(gp_Ax3()) }
 
-// --- part 001 import/export (h010): gp_Trsf and gp_Mat queries ----------------------------------
+// --- part 001 import/export: gp_Trsf and gp_Mat queries -----------------------------------------
 #include <gp_Mat.hxx>
 #include <gp_Trsf.hxx>
 
@@ -25,7 +25,7 @@ OCN_EXPORT void* gp_Trsf_VectorialPart_25(void* h)
 }
 OCN_EXPORT double gp_Mat_Value_18(void* h, int r, int c) { OCN_TRY return ocn::val<gp_Mat>(h).Value(r, c); OCN_END(0.0) }
 
-// --- part 001 modelling (h011): gp_Circ and gp_Elips queries (RenreLin's CircleEdge, EllipseEdge) --
+// --- part 001 modelling: gp_Circ and gp_Elips queries (RenreLin's CircleEdge, EllipseEdge) ---------
 #include <gp_Circ.hxx>
 #include <gp_Elips.hxx>
 
@@ -40,7 +40,7 @@ OCN_EXPORT double gp_Elips_MinorRadius_17(void* h) { OCN_TRY return ocn::val<gp_
 OCN_EXPORT gp_Ax1 gp_Elips_XAxis_20(void* h) { OCN_TRY return ocn::val<gp_Elips>(h).XAxis(); OCN_END(gp_Ax1()) }
 OCN_EXPORT gp_Ax1 gp_Elips_YAxis_21(void* h) { OCN_TRY return ocn::val<gp_Elips>(h).YAxis(); OCN_END(gp_Ax1()) }
 
-// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames (h012) ---------------
+// --- part 001 curves, surfaces, 2D entities, hidden lines, tangents, frames ----------------------
 #include <gp.hxx>
 #include <gp_Ax1.hxx>
 #include <gp_Ax22d.hxx>
