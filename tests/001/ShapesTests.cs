@@ -74,6 +74,22 @@ namespace Tests
 			Assert.Equal(50, brep.OfType<Vertex>().Single().GetLocation().x, 6);
 		}
 
+		// A BRep file holding a compound with a wire of two edges gives each edge once.
+		[Fact]
+		public void AWireInACompoundGivesEachEdgeOnce()
+		{
+			gp.Pnt[] p = { new gp.Pnt(0, 0, 0), new gp.Pnt(10, 0, 0), new gp.Pnt(10, 20, 0) };
+			BRepBuilderAPI.MakeWire mw = new BRepBuilderAPI.MakeWire();
+			for (int i = 0; i < 2; i++) mw.Add(new BRepBuilderAPI.MakeEdge(ref p[i], ref p[i + 1]).Edge());
+			BRep.Builder builder = new BRep.Builder();
+			TopoDS.Compound compound = new TopoDS.Compound();
+			builder.MakeCompound(compound);
+			builder.Add(compound, mw.Wire());
+			string file = Path.Combine(Dir, "wire.brep");
+			BRepTools.General.Write(compound, file, OpenCascade.Handle.CreateNullObject(typeof(Message.ProgressIndicator)) as Message.ProgressIndicator);
+			Assert.Equal(2, Shapes(new ImportOCAS(ImportOCAS.Reader.OCAS, file, false, false)).OfType<ZenviLix.Edge>().Count());
+		}
+
 		[Fact]
 		public void SetColorColoursAFaceOfAnAddedSolid()
 		{

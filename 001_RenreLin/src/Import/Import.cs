@@ -1406,8 +1406,8 @@ public enum Reader
 
     /// <summary>
     /// Post-order walk: children first, then, for a wire, each edge in connection order is
-    /// registered and appended as an oriented child. A wire reached by ProcessSubShapes therefore
-    /// also holds its edges a second time, in wire order.
+    /// registered and appended as an oriented child. Edges that a wire reached by ProcessSubShapes
+    /// already holds are not appended a second time.
     /// </summary>
     private void ProcessEdges(ZenviLix.TopoDSTransfer tt)
     {
@@ -1437,7 +1437,12 @@ public enum Reader
 							orientation = exp.Orientation();
 						} catch(OpenCascade.Exception e) {
 						}
-						tt.children.Add(new ZenviLix.TopoDSTransfer(edge,TopAbs.ShapeEnum.EDGE,orientation == TopAbs.Orientation.FORWARD));
+						bool present = false;
+						foreach(ZenviLix.TopoDSTransfer c in tt.children)
+						{
+							if(c.shape.IsSame(edge)) present = true;
+						}
+						if(!present) tt.children.Add(new ZenviLix.TopoDSTransfer(edge,TopAbs.ShapeEnum.EDGE,orientation == TopAbs.Orientation.FORWARD));
 						exp.Next();
 					}
 				}
