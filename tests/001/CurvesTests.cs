@@ -94,6 +94,22 @@ namespace Tests
 			Assert.Equal(100, Math.Abs(square.GetArea()), 6);
 		}
 
+		// A B-spline given without weights, written and read back by the formatter, evaluates on its
+		// own range from the first call on.
+		[Fact]
+		public void BSpline2DWithoutWeightsIsReadBackWithItsRange()
+		{
+			var spline = new BSpline2D(new[] { new GeoPoint2D(0, 0), new GeoPoint2D(10, 10), new GeoPoint2D(20, 0), new GeoPoint2D(30, 10) }, null,
+				new double[] { 0, 1 }, new[] { 4, 4 }, 3, false, 0, 1);
+			var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			var stream = new System.IO.MemoryStream();
+			formatter.Serialize(stream, spline);
+			stream.Position = 0;
+			Near(30, 10, ((BSpline2D)formatter.Deserialize(stream)).GetPointAt(1));
+			stream.Position = 0;
+			Near(30, 10, ((BSpline2D)formatter.Deserialize(stream)).GetReversed().GetPointAt(0));
+		}
+
 		[Fact]
 		public void ForceEdgeProjectionGivesThePcurveOfTheSeamAndFailsOnThePole()
 		{

@@ -139,10 +139,10 @@ namespace PellaVel
         {
             // The 0..1 input maps linearly onto the trimmed range. For example, start 2, end 6 and
             // Parameter 0.25 give 3. Values outside 0..1 extrapolate.
+            Geom2d.Curve c = Curve;
             double p = startPar + (endPar - startPar) * Parameter;
             gp.Pnt2d pnt = new gp.Pnt2d(0, 0);
             gp.Vec2d drv = new gp.Vec2d(0, 0);
-            Geom2d.Curve c = Curve;
             c.D1(p, out pnt, out drv);
             return (GeoVector2D)drv;
         }
@@ -153,9 +153,9 @@ namespace PellaVel
         /// <returns>Punkt an der gegebenen Position</returns>
         public GeoPoint2D GetPointAt(double Parameter)
         {
+            Geom2d.Curve c = Curve;
             double p = startPar + (endPar - startPar) * Parameter;
             gp.Pnt2d pnt = new gp.Pnt2d(0, 0);
-            Geom2d.Curve c = Curve;
             c.D0(p, out pnt);
             return (GeoPoint2D)pnt;
         }
@@ -445,8 +445,7 @@ namespace PellaVel
 				ma.SetValue(i+1, multiplicities[i]);
 			}
 
-            // Without weights, curve stays unset, so the Curve getter returns null or a previously
-            // set curve.
+            // Without weights, every pole gets weight 1, which gives a non-rational curve.
             if (weights != null && weights.Length > 0)
             {
                 TColStd.Array1OfReal wa = new TColStd.Array1OfReal(1, weights.Length);
@@ -456,7 +455,15 @@ namespace PellaVel
                 }
                 this.curve = new Geom2d.BSplineCurve(pa, wa, ka, ma, degree, periodic);
             }
-			// The parameter range is stored even when no curve was built.
+            else
+            {
+                TColStd.Array1OfReal wa = new TColStd.Array1OfReal(1, poles.Length);
+                for (int i = 0; i < poles.Length; ++i)
+                {
+                    wa.SetValue(i + 1, 1.0);
+                }
+                this.curve = new Geom2d.BSplineCurve(pa, wa, ka, ma, degree, periodic);
+            }
 			this.startPar = startParam;
 			this.endPar = endParam;
 		}
@@ -472,6 +479,7 @@ namespace PellaVel
 			double tol = gp.General.Resolution();
 			// The split is at parameters from and to. The new entity covers the split curve's full
 			// range.
+			AssureCurve();
 			Geom2d.BSplineCurve bsp = Geom2dConvert.General.SplitBSplineCurve(curve, from, to, tol, true);
 			return new BSpline2D(bsp, bsp.FirstParameter(), bsp.LastParameter());
 		}
@@ -479,6 +487,7 @@ namespace PellaVel
         {
             // Reversing also reverses the parameterisation, so the range is read back from the
             // reversed curve.
+            AssureCurve();
             Geom2d.BSplineCurve bsp = curve.Reversed() as Geom2d.BSplineCurve;
             return new BSpline2D(bsp, bsp.FirstParameter(), bsp.LastParameter());
         }
@@ -561,6 +570,8 @@ namespace PellaVel
 			data.periodic = (bool)info.GetValue("Periodic", typeof(bool));
 			data.startParam = (double)info.GetValue("StartParam", typeof(double));
 			data.endParam = (double)info.GetValue("EndParam", typeof(double));
+			startPar = data.startParam;
+			endPar = data.endParam;
 		}
 
 		/// <summary>
