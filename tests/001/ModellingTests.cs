@@ -137,6 +137,18 @@ namespace Tests
 			Assert.Equal(new[] { 0, 2 * A * Math.Sqrt(2) }.Select(k => Math.Round(k, 9)), spline.GetKnots().Select(k => Math.Round(k, 9)));
 		}
 
+		// A polyline edge is a degree-1 B-spline: projected on a plane, each segment gives one cubic arc.
+		[Fact]
+		public void BSplineEdgeOfAPolylineGivesCubicBezierArcs()
+		{
+			gp.Pnt[] p = { new gp.Pnt(0, 0, 0), new gp.Pnt(A, 0, 0), new gp.Pnt(A, A, 0) };
+			RenreLin.Plane xy = new RenreLin.Plane();
+			xy.InitFromPntDir(new gp.Pnt(0, 0, 0), new gp.Dir(0, 0, 1));
+			double[] arcs = new RenreLin.MakeEdge().MakePolyLine(p).GetBSplineEdge().Get2DBezierArcs(xy);
+			double[] expected = { 0, 0, A / 3, 0, 2 * A / 3, 0, A, 0, A, 0, A, A / 3, A, 2 * A / 3, A, A };
+			Assert.Equal(expected.Select(v => Math.Round(v, 9)), arcs.Select(v => Math.Round(v, 9)));
+		}
+
 		[Fact]
 		public void MakePolyLineGivesOneStraightSegmentedEdgeThroughThePoints()
 		{

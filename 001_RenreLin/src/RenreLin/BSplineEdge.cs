@@ -157,20 +157,22 @@ namespace RenreLin
 
 				Geom2d.BSplineCurve aCurve2 = acuVe2D as Geom2d.BSplineCurve;
 
-				// Curves above degree three are re-approximated as C2 cubics within 0.001, with at
-				// most 1000 segments, so the Bézier split below produces cubic arcs.
-				if(aCurve2.Degree() > 3)
+				// Rational curves and curves above degree three are re-approximated as C1 cubics
+				// within 0.001, with at most 1000 segments, and lower degrees are raised to three, so
+				// the Bézier split below produces cubic arcs.
+				if(aCurve2.Degree() != 3 || aCurve2.IsRational())
 				{
 					double aTolerance = 0.001;
-					GeomAbs.Shape aGeomAbs = GeomAbs.Shape.C2 ;
+					GeomAbs.Shape aGeomAbs = GeomAbs.Shape.C1 ;
 					int aMaxSegMents = 1000;
 					int aDegree = 3;
 
-					Geom2d.Curve aaCurvee = aCurve2;
-
-					aCurve2 =  ShapeConstruct.General.ConvertCurveToBSpline
-						(aaCurvee ,aaCurvee.FirstParameter(), aaCurvee.LastParameter()
-						,aTolerance,aGeomAbs,aMaxSegMents,aDegree);
+					if(aCurve2.IsRational() || aCurve2.Degree() > aDegree)
+					{
+						Geom2dConvert.ApproxCurve anApprox = new Geom2dConvert.ApproxCurve(aCurve2,aTolerance,aGeomAbs,aMaxSegMents,aDegree);
+						if(anApprox.IsDone()) aCurve2 = anApprox.Curve();
+					}
+					if(aCurve2.Degree() < aDegree) aCurve2.IncreaseDegree(aDegree);
 				}
 
 				//10. Convert the B-SplineCurve 2d to Array BezierCurves 2d. 

@@ -335,14 +335,17 @@ namespace ZenviLix
                 crv2d.D0(50.0, out sv2);
                 int deg = crv2d2.Degree();
                 Geom2d.BSplineCurve cpj = null;
-                // Curves of degree above 3 are approximated as C2 cubics with a tolerance of 0.001
-                // and at most 1000 segments, so that every arc can be emitted as four poles.
-                if (crv2d2.Degree() > 3)
+                // Rational curves and curves of degree above 3 are approximated as C1 cubics with a
+                // tolerance of 0.001 and at most 1000 segments, and lower degrees are raised to 3, so
+                // that every arc can be emitted as four poles.
+                if (crv2d2.IsRational() || crv2d2.Degree() > 3)
                 {
-                    cpj = ShapeConstruct.General.ConvertCurveToBSpline(crv2d2, crv2d2.FirstParameter(), crv2d2.LastParameter(), 0.001,
-                        GeomAbs.Shape.C2, 1000, 3);
+                    Geom2dConvert.ApproxCurve approx = new Geom2dConvert.ApproxCurve(crv2d2, 0.001, GeomAbs.Shape.C1, 1000, 3);
+                    cpj = approx.IsDone() ? approx.Curve() : crv2d2;
                     crv2d2 = cpj;
                 }
+                if (crv2d2.Degree() < 3)
+                    crv2d2.IncreaseDegree(3);
 
                 int dd = crv2d2.Degree();
                 bool ss = crv2d2.IsPeriodic();

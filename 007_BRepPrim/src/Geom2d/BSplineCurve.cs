@@ -15,7 +15,11 @@ namespace Geom2d
   [DllImport("OCasToDotNet.dll")]
   private static extern double Geom2d_BSplineCurve_FirstParameter_47(IntPtr handle);
   [DllImport("OCasToDotNet.dll")]
+  private static extern void Geom2d_BSplineCurve_IncreaseDegree_2(IntPtr handle, int Degree);
+  [DllImport("OCasToDotNet.dll")]
   private static extern bool Geom2d_BSplineCurve_IsPeriodic_30(IntPtr handle);
+  [DllImport("OCasToDotNet.dll")]
+  private static extern bool Geom2d_BSplineCurve_IsRational_31(IntPtr handle);
   [DllImport("OCasToDotNet.dll")]
   private static extern double Geom2d_BSplineCurve_Knot_48(IntPtr handle, int Index);
   [DllImport("OCasToDotNet.dll")]
@@ -64,9 +68,23 @@ namespace Geom2d
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}
   }
+  public virtual void IncreaseDegree(int Degree)
+  {
+   try { Geom2d_BSplineCurve_IncreaseDegree_2(handle, Degree); }
+   catch (SEHException) { throw new OpenCascade.Exception(); }
+   catch (AccessViolationException)
+    { throw new OpenCascade.Exception("Access violation in OpenCascade");}
+  }
   public virtual bool IsPeriodic()
   {
    try { return Geom2d_BSplineCurve_IsPeriodic_30(handle); }
+   catch (SEHException) { throw new OpenCascade.Exception(); }
+   catch (AccessViolationException)
+    { throw new OpenCascade.Exception("Access violation in OpenCascade");}
+  }
+  public virtual bool IsRational()
+  {
+   try { return Geom2d_BSplineCurve_IsRational_31(handle); }
    catch (SEHException) { throw new OpenCascade.Exception(); }
    catch (AccessViolationException)
     { throw new OpenCascade.Exception("Access violation in OpenCascade");}

@@ -39,9 +39,17 @@ OCN_EXPORT double Geom2d_BSplineCurve_FirstParameter_47(void* h)
 {
   OCN_TRY return ocn::hnd<Geom2d_BSplineCurve>(h)->FirstParameter(); OCN_END(0.0)
 }
+OCN_EXPORT void Geom2d_BSplineCurve_IncreaseDegree_2(void* h, int Degree)
+{
+  OCN_TRY ocn::hnd<Geom2d_BSplineCurve>(h)->IncreaseDegree(Degree); OCN_END()
+}
 OCN_EXPORT int Geom2d_BSplineCurve_IsPeriodic_30(void* h)
 {
   OCN_TRY return ocn::hnd<Geom2d_BSplineCurve>(h)->IsPeriodic() ? 1 : 0; OCN_END(0)
+}
+OCN_EXPORT int Geom2d_BSplineCurve_IsRational_31(void* h)
+{
+  OCN_TRY return ocn::hnd<Geom2d_BSplineCurve>(h)->IsRational() ? 1 : 0; OCN_END(0)
 }
 OCN_EXPORT double Geom2d_BSplineCurve_Knot_48(void* h, int Index)
 {
