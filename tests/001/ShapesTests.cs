@@ -129,6 +129,28 @@ namespace Tests
 			Assert.Equal(6, step.GetShapes().OfType<ZFace>().Count());
 		}
 
+		// In B-rep mode the IGES writer writes the shell as a shell entity, read back as a shell root.
+		[Fact]
+		public void ImportIgesReadsTheFacesOfAShellRoot()
+		{
+			string file = Path.Combine(Dir, "shell.igs");
+			IGESControl.Controller.Init();
+			Interface.Static.SetIVal("write.iges.brep.mode", 1);
+			try
+			{
+				ExportOCAS ex = new ExportOCAS(ExportOCAS.Writer.IGES);
+				ex.AddShell(Box().Shells[0], 0x0000FF, null);
+				ex.Write(file);
+			}
+			finally
+			{
+				Interface.Static.SetIVal("write.iges.brep.mode", 0);
+			}
+			ImportIGES iges = new ImportIGES();
+			Assert.True(iges.OpenFile(file));
+			Assert.Equal(6, iges.GetShapes().Count);
+		}
+
 		[Fact]
 		public void XtAndSatAreNotAvailable()
 		{

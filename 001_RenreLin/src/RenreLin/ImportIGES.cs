@@ -27,7 +27,8 @@ namespace RenreLin
         }
         /// <summary>
         /// Collects only faces. Edges and solids are dropped, compounds are expanded recursively,
-        /// and wires contribute nothing because their edges are then dropped too.
+        /// shells give their faces, and wires contribute nothing because their edges are then
+        /// dropped too.
         /// </summary>
         private void ProcessShape(TopoDS.Shape shape, ArrayList res)
         {
@@ -66,6 +67,16 @@ namespace RenreLin
 			        ProcessShape(ex.Current(), res);
 			        ex.Next();
 		        }
+                return;
+            }
+            if (shape.TShape().ShapeType() == TopAbs.ShapeEnum.SHELL)
+            {
+                TopExp.Explorer ex = new TopExp.Explorer(shape, TopAbs.ShapeEnum.FACE, TopAbs.ShapeEnum.SHAPE);
+                while (ex.More())
+                {
+                    ProcessShape(ex.Current(), res);
+                    ex.Next();
+                }
                 return;
             }
         }
