@@ -152,6 +152,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ImportStepReadsTheFacesOfAShellRoot()
+		{
+			string file = Path.Combine(Dir, "shell.stp");
+			ExportOCAS ex = new ExportOCAS(ExportOCAS.Writer.STEP);
+			ex.AddShell(Box().Shells[0], 0x0000FF, null);
+			ex.Write(file);
+			ImportStep step = new ImportStep();
+			Assert.True(step.OpenFile(file));
+			Assert.Equal(6, step.GetShapes().OfType<ZFace>().Count());
+		}
+
+		[Fact]
 		public void XtAndSatAreNotAvailable()
 		{
 			Assert.False(ImportOCAS.CanImport(ImportOCAS.Reader.XT));

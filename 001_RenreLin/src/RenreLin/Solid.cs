@@ -63,8 +63,8 @@ namespace RenreLin
 		}
 
 		/// <summary>
-		/// Flattens a shape into a list of faces: solids are split into their faces, compounds are
-		/// walked recursively, and edges add nothing.
+		/// Flattens a shape into a list of faces: solids, shells and composite solids are split into
+		/// their faces, compounds are walked recursively, and edges add nothing.
 		/// </summary>
 		private void 
 			ProcessShape(TopoDS.Shape shape, ArrayList res)
@@ -72,7 +72,7 @@ namespace RenreLin
 			if (shape.TShape().ShapeType() == TopAbs.ShapeEnum.EDGE )
 				return;
 			//  React on the type of the shape            
-			if (shape.TShape().ShapeType() == TopAbs.ShapeEnum.SOLID) 
+			if (shape.TShape().ShapeType() == TopAbs.ShapeEnum.SOLID || shape.TShape().ShapeType() == TopAbs.ShapeEnum.SHELL || shape.TShape().ShapeType() == TopAbs.ShapeEnum.COMPSOLID) 
 			{
 				TopExp.Explorer anExpF = new TopExp.Explorer(shape, TopAbs.ShapeEnum.FACE, TopAbs.ShapeEnum.SHAPE);
 				for (; anExpF.More(); anExpF.Next())
