@@ -100,6 +100,21 @@ namespace Tests
 			Assert.Null(ImportOCAS.ShellToSolid(Shapes(ImportOCAS.MakePrism(Square(0, 0, 0), Up)).OfType<Shell>().Single()));
 		}
 
+		// The top cap's one vertex is also one of the side's two: the chamfer must still get the
+		// side as its face, so the first distance runs along the side.
+		[Fact]
+		public void ChamferTakesTheGivenFaceNotANeighbourWithFewerVertices()
+		{
+			Solid cylinder = Shapes(ImportOCAS.MakeCylinder(O, new GeoVector3D(A, 0, 0), new GeoVector3D(0, A, 0), new GeoVector3D(0, 0, 3 * A))).OfType<Solid>().Single();
+			Face side = cylinder.Shells[0].Faces.Single(f => f.Surface is Cylinder);
+			Edge[] top = cylinder.Shells[0].Faces.Where(f => f != side).SelectMany(f => f.GetEdges()).Where(e => Math.Abs(e.PointAt(e.StartParameter).z - 3 * A) < 1e-9).ToArray();
+			Shell capsFirst = new Shell(cylinder.Shells[0].Faces.OrderBy(f => f == side).ToArray());
+			// 1 along the side and 3 on the cap cut off a ring of section 1.5 about radius 9.
+			double expected = 3000 * Math.PI - 2 * Math.PI * 9 * 1.5;
+			Assert.Equal(expected, Volume(ImportOCAS.MakeChamfer(new Solid(new[] { capsFirst }), side, top, 1, 3)), 3);
+			Assert.Equal(expected, Volume(ImportOCAS.ShellToSolid(Shapes(ImportOCAS.MakeChamfer(capsFirst, side, top, 1, 3)).OfType<Shell>().Single())), 3);
+		}
+
 		[Fact]
 		public void ShellsSolidsAndPlaneCuts()
 		{

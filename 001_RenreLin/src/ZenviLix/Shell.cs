@@ -239,6 +239,7 @@ namespace ZenviLix
             {
                 TopoDS.Face WorkFace = TopoDS.General.Face(f2pexp.Current());
                 bool match = true;
+                List<GeoPoint3D> workPoints = new List<GeoPoint3D>();
                 TopExp.Explorer fp2exp = new TopExp.Explorer(WorkFace, TopAbs.ShapeEnum.VERTEX, TopAbs.ShapeEnum.SHAPE);
                 while (fp2exp.More())
                 {
@@ -250,7 +251,19 @@ namespace ZenviLix
                         match = false;
                         break;
                     }
+                    workPoints.Add(pnt);
                     fp2exp.Next();
+                }
+                if (match)
+                {
+                    foreach (GeoPoint3D probe in probePoints)
+                    {
+                        if (Solid.MinDist(probe, workPoints) > 1.0e-6)
+                        {
+                            match = false;
+                            break;
+                        }
+                    }
                 }
                 if (match)
                 {

@@ -172,7 +172,8 @@ namespace ZenviLix
         internal TopoDS.Face FindFace(Face face)
         {
             // Collects the vertices of the probe face. A face in the solid matches when every one
-            // of its own vertices lies within 1.0e-6 of some probe vertex.
+            // of its own vertices lies within 1.0e-6 of some probe vertex, and every probe vertex
+            // within 1.0e-6 of one of its own.
             List<GeoPoint3D> probePoints = new List<GeoPoint3D>();
             TopExp.Explorer fpexp = new TopExp.Explorer(face.face, TopAbs.ShapeEnum.VERTEX, TopAbs.ShapeEnum.SHAPE);
             while (fpexp.More())
@@ -186,9 +187,8 @@ namespace ZenviLix
             while (f2pexp.More())
             {
                 TopoDS.Face WorkFace = TopoDS.General.Face(f2pexp.Current());
-                // The test runs in one direction only: a solid face whose vertices are a subset of
-                // the probe's also matches, and the first such face is returned.
                 bool match = true;
+                List<GeoPoint3D> workPoints = new List<GeoPoint3D>();
                 TopExp.Explorer fp2exp = new TopExp.Explorer(WorkFace, TopAbs.ShapeEnum.VERTEX, TopAbs.ShapeEnum.SHAPE);
                 while (fp2exp.More())
                 {
@@ -200,7 +200,19 @@ namespace ZenviLix
                         match = false;
                         break;
                     }
+                    workPoints.Add(pnt);
                     fp2exp.Next();
+                }
+                if (match)
+                {
+                    foreach (GeoPoint3D probe in probePoints)
+                    {
+                        if (MinDist(probe, workPoints) > 1.0e-6)
+                        {
+                            match = false;
+                            break;
+                        }
+                    }
                 }
                 if (match)
                 {
