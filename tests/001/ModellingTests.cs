@@ -131,6 +131,13 @@ namespace Tests
 		}
 
 		[Fact]
+		public void SolidFromShellsHasTheLocationOfTheBuiltSolid()
+		{
+			Solid solid = new Solid(new[] { new Shell(Cube(0, 0, 0).Shells[0].Faces) });
+			Assert.Equal(new double[,] { { 1, 0, 0, 0 }, { 0, 1, 0, 0 }, { 0, 0, 1, 0 } }, solid.Location);
+		}
+
+		[Fact]
 		public void RenreLinBuildsEdgesFacesAndSolids()
 		{
 			RenreLin.LineEdge line = new RenreLin.MakeEdge().MakeLine(new gp.Pnt(0, 0, 0), new gp.Pnt(A, 0, 0)).GetLineEdge();

@@ -46,13 +46,14 @@ namespace ZenviLix
             }
         }
         /// <summary>
-        /// Only the first shell is used to build the solid; the others are ignored. location is not
-        /// set here, so reading Location from this instance throws.
+        /// Only the first shell is used to build the solid; the others are ignored. location is
+        /// taken from the built solid.
         /// </summary>
         public Solid(Shell[] shells)
         {
             ShapeFix.Solid sfSolid = new ShapeFix.Solid();
             this.solid = sfSolid.SolidFromShell(shells[0].shell);
+            this.location = this.solid.Location();
 
         }
 
