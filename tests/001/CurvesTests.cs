@@ -59,6 +59,16 @@ namespace Tests
 			Assert.Equal(Math.Sqrt(75), circle.Radius, 6);
 		}
 
+		[Fact]
+		public void PlanarIntersectionKeepsToTheGivenBounds()
+		{
+			var cylinder = new Cylinder(O, X, Y, Z, 10);
+			var plane = new PlaneSurface(new GeoPoint3D(0, 0, 5), X, Y, Z);
+			Assert.Empty(cylinder.GetPlanarIntersection(plane, 0, 2 * Math.PI, -10, 1));
+			Edge half = Assert.Single(cylinder.GetPlanarIntersection(plane, 0, Math.PI, -10, 10));
+			Near(-10, 0, 5, half.PointAt(half.EndParameter));
+		}
+
 		static Face Square(double x0, double y0, double z0, double d)
 		{
 			var c = new[] { new GeoPoint3D(x0, y0, z0), new GeoPoint3D(x0 + d, y0, z0), new GeoPoint3D(x0 + d, y0 + d, z0), new GeoPoint3D(x0, y0 + d, z0) };

@@ -261,7 +261,8 @@ namespace ZenviLix
     public Edge[] GetPlanarIntersection(PlaneSurface ps, double umin, double umax, double vmin, double vmax)
     {
       List<Edge> res = new List<Edge>();
-      BRepAlgoAPI.Section ss = new BRepAlgoAPI.Section(OcasSurface, ps.OcasSurface, false);
+      Geom.RectangularTrimmedSurface rts = new Geom.RectangularTrimmedSurface(OcasSurface, umin, umax, vmin, vmax, true, true);
+      BRepAlgoAPI.Section ss = new BRepAlgoAPI.Section(rts, ps.OcasSurface, false);
       ss.ComputePCurveOn1(true);
       ss.ComputePCurveOn2(true);
       // Approximation is on here, unlike in Shape.IntersectWithPlane, and 2D curves are computed
