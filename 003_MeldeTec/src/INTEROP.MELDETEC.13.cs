@@ -170,6 +170,9 @@ namespace MeldeTec
         extern IGeoObject IGeoObject.Clone();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern short IGeoObject.IsKindOf([In] short t);
+        [ComAliasName("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind { [return: ComAliasName("MeldeTec.EObjectType")][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern short IGeoObject.TypeAsShort { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern ZalviroAssocText IGeoObject.FindAssocText([In] int ID);
@@ -189,6 +192,8 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
+        extern int IGeoObject.NumChildren { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern IGeoObject IGeoObject.this[[In] int Index] { [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern short IGeoObject.HitTest([In, MarshalAs(UnmanagedType.Interface)] ZalviroGeoRect r);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -216,8 +221,8 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern short IGeoObjectEx.IsKindOf([In] short t);
         /// <summary>
-        /// Kind and TypeAsShort exist only on IGeoObjectEx, so they can be read only through that
-        /// interface, not on the class.
+        /// Kind and TypeAsShort can be read only through IGeoObject or IGeoObjectEx, not on the
+        /// class.
         /// </summary>
         [ComAliasName("MeldeTec.EObjectType")]
         extern EObjectType IGeoObjectEx.Kind { [return: ComAliasName("MeldeTec.EObjectType")][MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }

@@ -161,6 +161,18 @@ namespace MeldeTec
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         extern short IGeoObject.IsKindOf([InAttribute()] short t);
         
+        [ComAliasNameAttribute("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: ComAliasNameAttribute("MeldeTec.EObjectType")]
+            get;
+        }
+        
+        extern short IGeoObject.TypeAsShort {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroAssocText IGeoObject.FindAssocText([InAttribute()] int ID);
@@ -187,6 +199,17 @@ namespace MeldeTec
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
         
+        extern int IGeoObject.NumChildren {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern IGeoObject IGeoObject.this[[InAttribute()] int Index] {
+            [MethodImplAttribute(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         extern short IGeoObject.HitTest([InAttribute()] [MarshalAs(UnmanagedType.Interface)] ZalviroGeoRect r);
         
@@ -201,8 +224,8 @@ namespace MeldeTec
         extern short IGeoObject.DoModalDialog([InAttribute()] [MarshalAs(UnmanagedType.Interface)] ZalviroDrawing Drawing);
         
         /// <summary>
-        /// Explicit IGeoObjectEx implementations: this interface has its own vtable with extra
-        /// members placed between the shared ones, so they cannot reuse the IGeoObject slots.
+        /// Explicit IGeoObjectEx implementations: this interface has its own vtable, so they cannot
+        /// reuse the IGeoObject slots.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         extern void IGeoObjectEx.Modify([InAttribute()] [MarshalAs(UnmanagedType.Interface)] ZalviroModOp ModOp);

@@ -140,6 +140,9 @@ namespace MeldeTec
         extern IGeoObject IGeoObject.Clone();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.IsKindOf([In] short t);
+        [ComAliasName("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("MeldeTec.EObjectType")] get; }
+        extern short IGeoObject.TypeAsShort { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroAssocText IGeoObject.FindAssocText([In] int ID);
@@ -159,6 +162,8 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
+        extern int IGeoObject.NumChildren { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IGeoObject IGeoObject.this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.HitTest([In, MarshalAs(UnmanagedType.Interface)] ZalviroGeoRect r);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -186,8 +191,8 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObjectEx.IsKindOf([In] short t);
         /// <summary>
-        /// Kind and TypeAsShort exist only on IGeoObjectEx. The block has no public counterpart, so
-        /// a caller must cast to IGeoObjectEx to read them.
+        /// Kind and TypeAsShort have no public counterpart on the block, so a caller must cast to
+        /// IGeoObject or IGeoObjectEx to read them.
         /// </summary>
         [ComAliasName("MeldeTec.EObjectType")]
         extern EObjectType IGeoObjectEx.Kind { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("MeldeTec.EObjectType")] get; }
@@ -212,8 +217,8 @@ namespace MeldeTec
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObjectEx.GetExtent();
         /// <summary>
-        /// NumChildren and the indexer are reachable only through IGeoObjectEx. Code holding a
-        /// ZalviroBlockClass must cast to read the child count.
+        /// NumChildren and the indexer are reachable only through IGeoObject or IGeoObjectEx. Code
+        /// holding a ZalviroBlockClass must cast to read the child count.
         /// </summary>
         extern int IGeoObjectEx.NumChildren { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern IGeoObject IGeoObjectEx.this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }

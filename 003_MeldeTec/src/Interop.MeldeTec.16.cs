@@ -175,6 +175,18 @@ namespace MeldeTec
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		extern short IGeoObject.IsKindOf([In] short t);
 		
+		[ComAliasName("MeldeTec.EObjectType")]
+		extern EObjectType IGeoObject.Kind {
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("MeldeTec.EObjectType")]
+			get;
+		}
+		
+		extern short IGeoObject.TypeAsShort {
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
+		
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern ZalviroAssocText IGeoObject.FindAssocText([In] int ID);
@@ -200,6 +212,17 @@ namespace MeldeTec
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern ZalviroGeoRect IGeoObject.GetExtent();
+		
+		extern int IGeoObject.NumChildren {
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		extern IGeoObject IGeoObject.this[[In] int Index] {
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 		
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		extern short IGeoObject.HitTest([In, MarshalAs(UnmanagedType.Interface)] ZalviroGeoRect r);

@@ -221,6 +221,18 @@ namespace MeldeTec {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern short MeldeTec.IGeoObject.IsKindOf([System.Runtime.InteropServices.InAttribute()] short t);
 
+        [System.Runtime.InteropServices.ComAliasNameAttribute("MeldeTec.EObjectType")]
+        extern MeldeTec.EObjectType MeldeTec.IGeoObject.Kind {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("MeldeTec.EObjectType")]
+            get;
+        }
+        
+        extern short MeldeTec.IGeoObject.TypeAsShort {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         extern ZalviroAssocText MeldeTec.IGeoObject.FindAssocText([System.Runtime.InteropServices.InAttribute()] int ID);
@@ -250,6 +262,17 @@ namespace MeldeTec {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         extern ZalviroGeoRect MeldeTec.IGeoObject.GetExtent();
+
+        extern int MeldeTec.IGeoObject.NumChildren {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern MeldeTec.IGeoObject MeldeTec.IGeoObject.this[[System.Runtime.InteropServices.InAttribute()] int Index] {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern short MeldeTec.IGeoObject.HitTest([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] 
@@ -349,7 +372,7 @@ namespace MeldeTec {
         extern ZalviroGeoRect MeldeTec.IGeoObjectEx.GetExtent();
 
         /// <summary>
-        /// NumChildren is also reachable only through IGeoObjectEx. Read it together with the
+        /// NumChildren is also reachable only through IGeoObject or IGeoObjectEx. Read it with the
         /// indexer to walk the children.
         /// </summary>
         extern int MeldeTec.IGeoObjectEx.NumChildren {
@@ -358,8 +381,8 @@ namespace MeldeTec {
         }
         
         /// <summary>
-        /// This indexer exists only on IGeoObjectEx, so a caller must cast to that interface to use
-        /// it. Each child comes back as an interface wrapper.
+        /// This indexer exists only on IGeoObject and IGeoObjectEx, so a caller must cast to one of
+        /// them to use it. Each child comes back as an interface wrapper.
         /// </summary>
         extern MeldeTec.IGeoObject MeldeTec.IGeoObjectEx.this[[System.Runtime.InteropServices.InAttribute()] int Index] {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -556,5 +556,14 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610743829)]
         public virtual extern short DoModalDialog([In][MarshalAs(UnmanagedType.Interface)] ZalviroDrawing Drawing);
+
+        [ComAliasName("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: ComAliasName("MeldeTec.EObjectType")] get; }
+
+        extern short IGeoObject.TypeAsShort { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+        extern int IGeoObject.NumChildren { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+        extern IGeoObject IGeoObject.this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

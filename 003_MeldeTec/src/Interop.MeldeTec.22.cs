@@ -200,6 +200,20 @@ namespace MeldeTec
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern short global::MeldeTec.IGeoObject.IsKindOf([global::System.Runtime.InteropServices.In] short t);
 
+        [global::System.Runtime.InteropServices.ComAliasName("MeldeTec.EObjectType")]
+        extern global::MeldeTec.EObjectType global::MeldeTec.IGeoObject.Kind
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: global::System.Runtime.InteropServices.ComAliasName("MeldeTec.EObjectType")]
+            get;
+        }
+
+        extern short global::MeldeTec.IGeoObject.TypeAsShort
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern global::MeldeTec.ZalviroAssocText global::MeldeTec.IGeoObject.FindAssocText([global::System.Runtime.InteropServices.In] int ID);
@@ -225,6 +239,19 @@ namespace MeldeTec
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern global::MeldeTec.ZalviroGeoRect global::MeldeTec.IGeoObject.GetExtent();
+
+        extern int global::MeldeTec.IGeoObject.NumChildren
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern global::MeldeTec.IGeoObject global::MeldeTec.IGeoObject.this[[global::System.Runtime.InteropServices.In] int Index]
+        {
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern short global::MeldeTec.IGeoObject.HitTest([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::MeldeTec.ZalviroGeoRect r);

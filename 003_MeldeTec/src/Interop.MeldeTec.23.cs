@@ -150,6 +150,9 @@ namespace MeldeTec
         extern IGeoObject IGeoObject.Clone();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.IsKindOf([In] short t);
+        [ComAliasName("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind { [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("MeldeTec.EObjectType")] get; }
+        extern short IGeoObject.TypeAsShort { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroAssocText IGeoObject.FindAssocText([In] int ID);
@@ -169,6 +172,8 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
+        extern int IGeoObject.NumChildren { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IGeoObject IGeoObject.this[[In] int Index] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.HitTest([In, MarshalAs(UnmanagedType.Interface)] ZalviroGeoRect r);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -181,8 +186,7 @@ namespace MeldeTec
 
         /// <summary>
         /// Explicit IGeoObjectEx implementations, subject to the same slot-order rule as above.
-        /// This interface also carries members that IGeoObject lacks: Kind, TypeAsShort,
-        /// NumChildren, the indexer and Data.
+        /// This interface also carries Data, which IGeoObject lacks.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IGeoObjectEx.Modify([In, MarshalAs(UnmanagedType.Interface)] ZalviroModOp ModOp);

@@ -46,8 +46,7 @@ namespace MeldeTec
 
     /// <summary>
     /// Dual interface (TypeLibType 0x1040). Calls are bound by vtable position as well as by
-    /// DispId, so declaration order must match the type library. DispIds 7, 8, 0x10 and 0x11 are
-    /// left out here and only appear on IGeoObjectEx.
+    /// DispId, so declaration order must match the type library, and no slot may be left out.
     /// </summary>
     [ComImport, Guid("03D82779-7857-11D0-838A-524153480040"), TypeLibType(0x1040)]
     public interface IGeoObject
@@ -66,6 +65,10 @@ namespace MeldeTec
         MeldeTec.IGeoObject Clone();
         [DispId(0x60020006)]
         short IsKindOf([In] short t);
+        [DispId(0x60020007), ComAliasName("MeldeTec.EObjectType")]
+        EObjectType Kind { [DispId(0x60020007)] [return: ComAliasName("MeldeTec.EObjectType")] get; }
+        [DispId(0x60020008)]
+        short TypeAsShort { [DispId(0x60020008)] get; }
         [DispId(0x60020009)]
         MeldeTec.ZalviroAssocText FindAssocText([In] int ID);
         [DispId(0x6002000a)]
@@ -80,6 +83,10 @@ namespace MeldeTec
         void RemoveAssoc([In, MarshalAs(UnmanagedType.IDispatch)] object Assoc);
         [DispId(0x6002000f)]
         MeldeTec.ZalviroGeoRect GetExtent();
+        [DispId(0x60020010)]
+        int NumChildren { [DispId(0x60020010)] get; }
+        [IndexerName("Child"), DispId(0x60020011)]
+        MeldeTec.IGeoObject this[[In] int Index] { [DispId(0x60020011)] get; }
         [DispId(0x60020012)]
         short HitTest([In, MarshalAs(UnmanagedType.Interface)] MeldeTec.ZalviroGeoRect r);
         [DispId(0x60020013)]

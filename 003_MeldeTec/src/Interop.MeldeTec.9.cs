@@ -299,6 +299,24 @@ namespace MeldeTec {
         extern short IGeoObject.IsKindOf([System.Runtime.InteropServices.In()] short t);
         
         /// <summary>
+        /// implements ZalviroGeoObject.Kind property
+        /// </summary>
+        [System.Runtime.InteropServices.ComAliasNameAttribute("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("MeldeTec.EObjectType")]
+            get;
+        }
+        
+        /// <summary>
+        /// implements ZalviroGeoObject.TypeAsShort property
+        /// </summary>
+        extern short IGeoObject.TypeAsShort {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
         /// implements ZalviroGeoObject.FindAssocText
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -344,6 +362,23 @@ namespace MeldeTec {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
+        
+        /// <summary>
+        /// implements ZalviroGeoObject.NumChildren property
+        /// </summary>
+        extern int IGeoObject.NumChildren {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <summary>
+        /// implements ZalviroGeoObject indexer
+        /// </summary>
+        extern IGeoObject IGeoObject.this[[System.Runtime.InteropServices.In()] int Index] {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <summary>
         /// implements ZalviroGeoObject.HitTest
@@ -425,7 +460,7 @@ namespace MeldeTec {
             // The ComAlias attribute on the return keeps the value typed as EObjectType. Without
             // it, importers would see only the underlying integer. There is no setter, so Kind can
             // only be read. Being an explicit interface member, it is reachable only through an
-            // IGeoObjectEx reference, never through a ZalviroArcClass variable.
+            // IGeoObject or IGeoObjectEx reference, never through a ZalviroArcClass variable.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("MeldeTec.EObjectType")]
             get;
@@ -436,7 +471,7 @@ namespace MeldeTec {
         /// </summary>
         extern short IGeoObjectEx.TypeAsShort {
             // TypeAsShort is read-only and explicit, like Kind, so callers must hold an
-            // IGeoObjectEx reference to read it. The value arrives as a 16-bit short straight from
+            // IGeoObject or IGeoObjectEx reference to read it. The value arrives as a 16-bit short straight from
             // the native object. The InternalCall attribute must stay on this get accessor;
             // without it the extern accessor has no implementation the runtime can bind to.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -145,6 +145,20 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.IsKindOf([In] short t);
 
+        [ComAliasName("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("MeldeTec.EObjectType")]
+            get;
+        }
+
+        extern short IGeoObject.TypeAsShort
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroAssocText IGeoObject.FindAssocText([In] int ID);
@@ -171,6 +185,19 @@ namespace MeldeTec
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
 
+        extern int IGeoObject.NumChildren
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern IGeoObject IGeoObject.this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.HitTest([In] [MarshalAs(UnmanagedType.Interface)] ZalviroGeoRect r);
 
@@ -185,9 +212,8 @@ namespace MeldeTec
         extern short IGeoObject.DoModalDialog([In] [MarshalAs(UnmanagedType.Interface)] ZalviroDrawing Drawing);
 
         /// <summary>
-        /// IGeoObjectEx repeats the IGeoObject methods and adds Kind, TypeAsShort, NumChildren, the
-        /// indexer and Data. Members must match that interface's declared order and signatures,
-        /// since COM binds by vtable slot.
+        /// IGeoObjectEx repeats the IGeoObject methods and adds Data. Members must match that
+        /// interface's declared order and signatures, since COM binds by vtable slot.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IGeoObjectEx.Modify([In] [MarshalAs(UnmanagedType.Interface)] ZalviroModOp ModOp);

@@ -161,6 +161,18 @@ namespace MeldeTec {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern short IGeoObject.IsKindOf([System.Runtime.InteropServices.InAttribute()] short t);
         
+        [System.Runtime.InteropServices.ComAliasNameAttribute("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("MeldeTec.EObjectType")]
+            get;
+        }
+        
+        extern short IGeoObject.TypeAsShort {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         extern ZalviroAssocText IGeoObject.FindAssocText([System.Runtime.InteropServices.InAttribute()] int ID);
@@ -187,6 +199,17 @@ namespace MeldeTec {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
         
+        extern int IGeoObject.NumChildren {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern IGeoObject IGeoObject.this[[System.Runtime.InteropServices.InAttribute()] int Index] {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern short IGeoObject.HitTest([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ZalviroGeoRect r);
         
@@ -201,9 +224,8 @@ namespace MeldeTec {
         extern short IGeoObject.DoModalDialog([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ZalviroDrawing Drawing);
         
         /// <summary>
-        /// IGeoObjectEx repeats the IGeoObject members and adds Kind, TypeAsShort, NumChildren, the
-        /// indexer and Data. These explicit slots follow the IGeoObjectEx vtable order, so their
-        /// order must not change.
+        /// IGeoObjectEx repeats the IGeoObject members and adds Data. These explicit slots follow
+        /// the IGeoObjectEx vtable order, so their order must not change.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void IGeoObjectEx.Modify([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ZalviroModOp ModOp);

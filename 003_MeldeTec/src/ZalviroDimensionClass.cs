@@ -206,6 +206,18 @@ namespace MeldeTec
         extern IGeoObject IGeoObject.Clone();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.IsKindOf([In] short t);
+        [ComAliasName("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("MeldeTec.EObjectType")]
+            get;
+        }
+        extern short IGeoObject.TypeAsShort
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroAssocText IGeoObject.FindAssocText([In] int ID);
@@ -225,6 +237,17 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
+        extern int IGeoObject.NumChildren
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        extern IGeoObject IGeoObject.this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.HitTest([In, MarshalAs(UnmanagedType.Interface)] ZalviroGeoRect r);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -236,9 +259,8 @@ namespace MeldeTec
         extern short IGeoObject.DoModalDialog([In, MarshalAs(UnmanagedType.Interface)] ZalviroDrawing Drawing);
 
         /// <summary>
-        /// IGeoObjectEx repeats the IGeoObject members and adds the properties below. Its slots are
-        /// declared in full because the interface does not inherit from IGeoObject at the COM
-        /// level.
+        /// IGeoObjectEx repeats the IGeoObject members and adds Data. Its slots are declared in full
+        /// because COM interop does not carry a base interface's slots into a derived interface.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IGeoObjectEx.Modify([In, MarshalAs(UnmanagedType.Interface)] ZalviroModOp ModOp);

@@ -182,6 +182,18 @@ namespace MeldeTec
         extern IGeoObject IGeoObject.Clone();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.IsKindOf([In] short t);
+        [ComAliasName("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("MeldeTec.EObjectType")]
+            get;
+        }
+        extern short IGeoObject.TypeAsShort
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroAssocText IGeoObject.FindAssocText([In] int ID);
@@ -201,6 +213,17 @@ namespace MeldeTec
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
+        extern int IGeoObject.NumChildren
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        extern IGeoObject IGeoObject.this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern short IGeoObject.HitTest([In, MarshalAs(UnmanagedType.Interface)] ZalviroGeoRect r);
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -189,6 +189,18 @@ namespace MeldeTec {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern short IGeoObject.IsKindOf([System.Runtime.InteropServices.In()] short t);
         
+        [System.Runtime.InteropServices.ComAliasName("MeldeTec.EObjectType")]
+        extern EObjectType IGeoObject.Kind {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.ComAliasName("MeldeTec.EObjectType")]
+            get;
+        }
+        
+        extern short IGeoObject.TypeAsShort {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         extern ZalviroAssocText IGeoObject.FindAssocText([System.Runtime.InteropServices.In()] int ID);
@@ -214,6 +226,17 @@ namespace MeldeTec {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         extern ZalviroGeoRect IGeoObject.GetExtent();
+        
+        extern int IGeoObject.NumChildren {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        extern IGeoObject IGeoObject.this[[System.Runtime.InteropServices.In()] int Index] {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern short IGeoObject.HitTest([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ZalviroGeoRect r);

@@ -324,6 +324,20 @@ namespace MeldeTec
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern short IGeoObject.IsKindOf([In] short t);
 
+		[ComAliasName("MeldeTec.EObjectType")]
+		extern EObjectType IGeoObject.Kind
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: ComAliasName("MeldeTec.EObjectType")]
+			get;
+		}
+
+		extern short IGeoObject.TypeAsShort
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern ZalviroAssocText IGeoObject.FindAssocText([In] int ID);
@@ -349,6 +363,19 @@ namespace MeldeTec
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		extern ZalviroGeoRect IGeoObject.GetExtent();
+
+		extern int IGeoObject.NumChildren
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern IGeoObject IGeoObject.this[[In] int Index]
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern short IGeoObject.HitTest([MarshalAs(UnmanagedType.Interface), In] ZalviroGeoRect r);

@@ -28,6 +28,19 @@ namespace Tests
                 Assert.True(cls.IsImport && t.IsAssignableFrom(cls), t.Name);
             }
         }
+
+        // IGeoObjectEx extends IGeoObject in the type library (its own members are numbered 0x6003...,
+        // IGeoObject's 0x6002...), so IGeoObject's slots are the first slots of IGeoObjectEx: a call
+        // through an IGeoObject reference must reach the same slot as through IGeoObjectEx.
+        [Fact]
+        public void GeoObjectMembersSitInTheSlotsOfTheExtendedInterface()
+        {
+            foreach (var m in typeof(IGeoObject).GetMethods())
+            {
+                var ex = typeof(IGeoObjectEx).GetMethod(m.Name, m.GetParameters().Select(p => p.ParameterType).ToArray());
+                Assert.Equal(Marshal.GetComSlotForMethodInfo(ex), Marshal.GetComSlotForMethodInfo(m));
+            }
+        }
     }
 
     public class IZalviroAppEvent_EventProviderTests
