@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
@@ -2129,9 +2128,23 @@ namespace MeldeTec
 
 		public void Dispose()
 		{
-			// Invokes the Finalize method that reflection resolves for this type, then suppresses
-			// finalization so the runtime does not call it again when the object is collected.
-			GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			// Unadvises every sink and releases the connection point, then suppresses finalization.
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (IConstructBaseEvent_SinkHelper pSink in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 

@@ -443,6 +443,22 @@ namespace MeldeTec
 
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IDrawingEvent_SinkHelper eventSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }

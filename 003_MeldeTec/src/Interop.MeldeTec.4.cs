@@ -1,7 +1,6 @@
 namespace MeldeTec
 {
     using System;
-    using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
@@ -860,12 +859,22 @@ namespace MeldeTec
         }
 
         /// <summary>
-        /// Dispose runs the finalization routine directly through reflection. It then tells the
-        /// runtime not to call the finalizer for this instance again.
+        /// Dispose unadvises every sink and releases the connection point. It then tells the
+        /// runtime not to call the finalizer for this instance.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (global::MeldeTec.IFindBorderActionEvent_SinkHelper tmpSinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }

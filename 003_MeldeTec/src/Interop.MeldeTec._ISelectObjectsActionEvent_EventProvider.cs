@@ -2,7 +2,6 @@ namespace MeldeTec
 {
     using System;
     using System.Collections;
-    using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
@@ -713,15 +712,26 @@ namespace MeldeTec
         }
 
         /// <summary>
-        /// Dispose takes no lock itself. If the invoked method throws, the exception arrives
-        /// wrapped in a TargetInvocationException and finalization is not suppressed.
+        /// Unadvises every sink and releases the connection point, then suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            // Runs the finalizer's clean-up now; C# does not allow calling Finalize directly.
-            GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
-            // Runs only after Finalize has returned normally. It keeps the same clean-up from
-            // running a second time on the finalizer thread.
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_ISelectObjectsActionEvent_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }

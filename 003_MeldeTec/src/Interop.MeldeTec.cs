@@ -851,11 +851,31 @@ namespace MeldeTec
         }
 
         /// <summary>
-        /// Only suppresses finalization. Live subscriptions and the held connection point stay as
-        /// they are; only the remove_ methods unadvise sinks and release the connection point.
+        /// Unadvises every live sink, releases the held connection point and suppresses
+        /// finalization. A later add goes through Init again.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    Int32 count = m_aEventSinkHelpers.Count;
+                    for (Int32 i = 0; i < count; ++i)
+                    {
+                        IGroupEvent_SinkHelper eventSinkHelper = (IGroupEvent_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }
