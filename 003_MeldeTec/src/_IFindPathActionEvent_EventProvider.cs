@@ -662,11 +662,26 @@ namespace MeldeTec
         }
 
         /// <summary>
-        /// Only suppresses finalization. The connection point and sinks are left as they are, and
-        /// connections end only through the remove_ methods.
+        /// Ends every remaining connection, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            lock(this)
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int tmpCount = this.m_aEventSinkHelpers.Count;
+                    for (int tmpIndex = 0; (tmpIndex < tmpCount); tmpIndex = (tmpIndex + 1))
+                    {
+                        IFindPathActionEvent_SinkHelper tmpEventSinkHelper = ((IFindPathActionEvent_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        this.m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
