@@ -78,6 +78,27 @@ namespace Tests
                 Assert.Equal("dd.MM.yyyy", new ListLabelDomPropertyOutputFormatterDate(target).FormatTemplate);
             }
         }
+
+        [Fact]
+        public void FontSizeIsWrittenWithAPointUnderACommaCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                using (var ll = new ListLabel())
+                using (var font = new Font(FontFamily.GenericSansSerif, 10.5f))
+                {
+                    var defaultFont = new ListLabelDomPropertyFont(new ListLabelDomItem(ll, 0).GetObject("DefaultFont"));
+                    defaultFont.SetFont(font);
+                    Assert.Equal("10.5", defaultFont.Size);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 
     public class ListLabelDocumentTests

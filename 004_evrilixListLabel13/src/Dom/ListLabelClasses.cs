@@ -540,10 +540,10 @@ namespace evrilix.ListLabel13.Dom
       // The entry appears to hold an expression rather than bare text. A name that contains a
       // quote is not escaped.
       FaceName = "\"" + newFont.FontFamily.Name + "\"";
-      // SizeInPoints.ToString uses the current culture, so 10.5 pt is written as "10,5" under a
-      // culture that uses a comma as its decimal separator. Only the point size is carried over;
+      // SizeInPoints is written with the invariant culture, so 10.5 pt is written as "10.5" under
+      // every culture. Only the point size is carried over;
       // font units are not kept.
-      Size = newFont.SizeInPoints.ToString();
+      Size = newFont.SizeInPoints.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
     #endregion
 
