@@ -222,6 +222,7 @@ namespace evrilix.ListLabel13
             html += " <param name=\"ToolbarEnabled\" value=\"" + (ToolBarEnabled ? "True" : "False") + "\">\n";
             html += " <param name=\"ShowThumbnails\" value=\"" + (ShowThumbnails ? "True" : "False") + "\">\n";
             html += " <param name=\"Enabled\" value=\"" + (Enabled ? "True" : "False") + "\">\n";
+            html += ActiveXNotSupportedText + "\n";
 
             html += "</object>\n";
 

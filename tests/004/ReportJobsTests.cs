@@ -144,6 +144,14 @@ namespace Tests
             new ListLabelWebViewer { ID = "v", FileURL = "out/report.ll" }.RenderControl(new System.Web.UI.HtmlTextWriter(writer));
             Assert.Contains("<param name=\"FileURL\" value=\"out/report.ll\">", writer.ToString());
         }
+
+        [Fact]
+        public void RendersTheTextForBrowsersWithoutTheViewer()
+        {
+            var writer = new StringWriter();
+            new ListLabelWebViewer { ID = "v", ActiveXNotSupportedText = "<p>No viewer.</p>" }.RenderControl(new System.Web.UI.HtmlTextWriter(writer));
+            Assert.Contains("<p>No viewer.</p>\n</object>", writer.ToString());
+        }
     }
 
     public class LlBarcodeTests
