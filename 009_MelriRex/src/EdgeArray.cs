@@ -24,6 +24,7 @@ namespace MelriRex {
             // This is set after _handle is assigned, and it is the only place this class changes
             // it.
             releaseable = false;
+            deletable = true;
         }
         public OdGeCurve2d getAt(int index) {
             // Each call returns a new wrapper around the element pointer, so two calls for the

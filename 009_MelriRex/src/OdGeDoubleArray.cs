@@ -35,8 +35,9 @@ namespace MelriRex
         public OdGeDoubleArray(int n) : base(IntPtr.Zero)
         {
             _handle = OdGeDoubleArray_Create(n);
-            // Also non-releaseable, although this constructor allocated the array itself.
+            // This constructor allocated the array itself, so it deletes it rather than release it.
             releaseable = false;
+            deletable = true;
         }
         #endregion
 

@@ -18,14 +18,15 @@ namespace MelriRex
     private static extern IntPtr OdGePoint2dArray_Create(int n);
 
     /// <summary>
-    /// Allocates a native array of n points but leaves deletable unset and releaseable false, so
-    /// this wrapper does not free it.
+    /// Allocates a native array of n points with releaseable false and deletable set, so this
+    /// wrapper deletes it.
     /// </summary>
     public OdGePoint2dArray(int n)
       : base(IntPtr.Zero)
     {
       _handle = OdGePoint2dArray_Create(n);
       releaseable = false;
+      deletable = true;
     }
 
     [DllImport("Teigha33Unmanaged.dll")]

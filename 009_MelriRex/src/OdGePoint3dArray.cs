@@ -30,9 +30,10 @@ namespace MelriRex
         public OdGePoint3dArray(int n) : base(IntPtr.Zero)
         {
             _handle = OdGePoint3dArray_Create(n);
-            // Marked non-releaseable even though this constructor created the native array, so the
-            // Handle base is told not to free it.
+            // This constructor created the native array, so the Handle base deletes it. The array is
+            // not reference counted, so it is not released.
             releaseable = false;
+            deletable = true;
         }
 
         /// <summary>
