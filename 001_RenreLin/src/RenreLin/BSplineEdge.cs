@@ -136,7 +136,7 @@ namespace RenreLin
 		public
 		double[] Get2DBezierArcs(Plane OnThisPlane)
 		{
-			bool UUsePCurve=true ; 
+			bool keepParametrization=true ; 
 			Geom.Plane aGeom_Plane = new Geom.Plane(OnThisPlane.Pln);
 			// The projection direction is the reversed plane normal.
 			Dir aDir = OnThisPlane.Pln.Axis().vdir;
@@ -147,15 +147,15 @@ namespace RenreLin
 
 			// Project this B-spline curve on the plane.
 			Geom.Curve aProjectedCurve3d = 
-				GeomProjLib.General.ProjectOnPlane(this.BSplineCurve, aGeom_Plane, ref aDir, UUsePCurve);
+				GeomProjLib.General.ProjectOnPlane(this.BSplineCurve, aGeom_Plane, ref aDir, keepParametrization);
 			// A failed projection yields an empty array rather than an error.
 			if(aProjectedCurve3d != null)
 			{
-				//10. Convert the projection from 3D-Plane coordinates to 2DPlane Coordinates
-				Geom2d.Curve  acuVe2D;
-				acuVe2D = GeomAPI.General.To2d(aProjectedCurve3d,OnThisPlane.Pln);
+				// Convert the projection from 3D-Plane coordinates to 2DPlane Coordinates
+				Geom2d.Curve  aProjectedCurve2d;
+				aProjectedCurve2d = GeomAPI.General.To2d(aProjectedCurve3d,OnThisPlane.Pln);
 
-				Geom2d.BSplineCurve aCurve2 = acuVe2D as Geom2d.BSplineCurve;
+				Geom2d.BSplineCurve aCurve2 = aProjectedCurve2d as Geom2d.BSplineCurve;
 
 				// Rational curves and curves above degree three are re-approximated as C1 cubics
 				// within 0.001, with at most 1000 segments, and lower degrees are raised to three, so
@@ -175,7 +175,7 @@ namespace RenreLin
 					if(aCurve2.Degree() < aDegree) aCurve2.IncreaseDegree(aDegree);
 				}
 
-				//10. Convert the B-SplineCurve 2d to Array BezierCurves 2d. 
+				// Convert the B-SplineCurve 2d to Array BezierCurves 2d. 
 				Geom2dConvert.BSplineCurveToBezierCurve b2b 
 					= new Geom2dConvert.BSplineCurveToBezierCurve(aCurve2);
 
@@ -184,20 +184,20 @@ namespace RenreLin
                 //Check whether all Beziers are resolved
 				for (int i = 1; i<=NbArcs; i++)
 				{
-					Geom2d.BezierCurve abb ;
-					abb = b2b.Arc(i);
-					int pp = abb.Degree();
-					int np = abb.NbPoles();
-					bool bb = abb.IsRational();
+					Geom2d.BezierCurve anArc ;
+					anArc = b2b.Arc(i);
+					int arcDegree = anArc.Degree();
+					int nbPoles = anArc.NbPoles();
+					bool isRational = anArc.IsRational();
 					// Only non-rational cubics with four poles are accepted; any other arc
 					// discards everything collected so far, so a later valid arc can leave a
 					// partial result.
-					if(bb == false && pp == 3 && np == 4)
+					if(isRational == false && arcDegree == 3 && nbPoles == 4)
 					{
 						for (int j=1; j<=4; j++)
 						{
 							Pnt2d pPnt;
-							pPnt = abb.Pole(j);
+							pPnt = anArc.Pole(j);
 							arrayList.Add(pPnt.x);
 							arrayList.Add(pPnt.y);
 						}
