@@ -43,11 +43,11 @@ namespace PellaVel
 			// passed in.
 			if (startPar < endPar)
 			{
-				this.curve = new Geom2d.TrimmedCurve((Geom2d.Curve)curve, startPar, endPar, true);
+				this.curve = new Geom2d.TrimmedCurve(curve, startPar, endPar, true);
 			}
 			else
 			{
-				this.curve = new Geom2d.TrimmedCurve((Geom2d.Curve)curve, endPar, startPar, true);
+				this.curve = new Geom2d.TrimmedCurve(curve, endPar, startPar, true);
 			}			
 			this.startPar = this.curve.FirstParameter();
 			this.endPar = this.curve.LastParameter();
@@ -57,12 +57,10 @@ namespace PellaVel
 		public EllipseArc2D(GeoPoint2D center, GeoVector2D majorAxis, GeoVector2D minorAxis, 
 			double start, double sweep)
 		{
-			GeoPoint2D MajorPoint = center + majorAxis;
-			GeoPoint2D MinorPoint = center + minorAxis;
-			gp.Pnt2d c3 = (gp.Pnt2d)MajorPoint;
-			gp.Pnt2d c4 = (gp.Pnt2d)MinorPoint;
-			gp.Pnt2d c5 = (gp.Pnt2d)center;
-			gce.MakeElips2d Elip = new gce.MakeElips2d(ref c3, ref c4, ref c5);
+			gp.Pnt2d majorPoint = center + majorAxis;
+			gp.Pnt2d minorPoint = center + minorAxis;
+			gp.Pnt2d centerPoint = center;
+			gce.MakeElips2d Elip = new gce.MakeElips2d(ref majorPoint, ref minorPoint, ref centerPoint);
 			ellipse2d = Elip.Value();
 			// A negative sweep is built clockwise from start+sweep to start.
 			if (sweep < 0)
@@ -76,9 +74,6 @@ namespace PellaVel
 
 			this.startPar = this.curve.FirstParameter();
 			this.endPar = this.curve.LastParameter();
-
-			gp.Pnt2d P1 = this.curve.StartPoint();
-			gp.Pnt2d P2 = this.curve.EndPoint();
 		}
 	}
 }
