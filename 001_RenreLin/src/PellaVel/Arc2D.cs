@@ -13,20 +13,18 @@ namespace PellaVel
 		internal Arc2D(Geom2d.Circle curve, double startPar, double endPar)
 		{
 			if (startPar<endPar)
-				this.curve = new Geom2d.TrimmedCurve ( (Geom2d.Curve) curve, startPar, endPar, true);
+				this.curve = new Geom2d.TrimmedCurve ( curve, startPar, endPar, true);
 			else
-				this.curve = new Geom2d.TrimmedCurve ( (Geom2d.Curve) curve, endPar, startPar, true);
+				this.curve = new Geom2d.TrimmedCurve ( curve, endPar, startPar, true);
 			this.startPar = this.curve.FirstParameter();
 			this.endPar = this.curve.LastParameter();
 		}
 
 		public Arc2D (GeoPoint2D center, double radius, double start, double sweep)
 		{
-			gp.Circ2d cirLoc = new gp.Circ2d();
-
-			gp.Pnt2d p = (gp.Pnt2d) center;
+			gp.Pnt2d p = center;
 			gce.MakeCirc2d mcir = new gce.MakeCirc2d (ref p , radius,true);
-			cirLoc = mcir.Value ();
+			gp.Circ2d cirLoc = mcir.Value ();
 
 			// A negative sweep is built as the forward arc from start+sweep to start and then
 			// reversed. For start=0, sweep=-π/2: u1=3π/2, u2=0, u1>u2, u2 is not negative so u1
