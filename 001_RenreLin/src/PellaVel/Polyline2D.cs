@@ -81,8 +81,7 @@ namespace PellaVel
                 }
                 mw.Add(edg);
             }
-            TopoDS.Wire ww = mw.Wire();
-            return ww;
+            return mw.Wire();
         }
 
         #region serialize stuff
