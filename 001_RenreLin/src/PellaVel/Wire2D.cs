@@ -52,8 +52,7 @@ namespace PellaVel
 			// The first bridge starts at the origin, because joinPnt is only set after the first
 			// segment.
 			GeoPoint2D joinPnt = new GeoPoint2D(0,0);
-			// Collected segment end points; only filled, never read here.
-			bool firstLine=false;
+			bool bridged=false;
 			for (int i=0; i<segments.Length; i++)
 			{
 				pnts.Add(segments[i].GetPointAt(0.0));
@@ -76,7 +75,7 @@ namespace PellaVel
                     error = mw.Error();
 					// Set only once a bridging line exists, so the shape repair below runs only
 					// for wires that contain such lines.
-					firstLine = true;
+					bridged = true;
 				}
 				joinPnt = segments[i].GetPointAt(1.0);
 				if (error!=BRepBuilderAPI.WireError.WIRE_DONE) 
@@ -89,7 +88,7 @@ namespace PellaVel
 
 				// A straight bridge does not follow the surface's curvature, so the wire is
 				// repaired against the surface.
-				if (firstLine)
+				if (bridged)
 				{ // couldnt work out how to make 3d line of the correct curvature, Global.PrecisionConfusion is not right
                     ShapeFix.Wire fixw = new ShapeFix.Wire();
 					fixw.Load(w);
