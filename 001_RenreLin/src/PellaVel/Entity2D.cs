@@ -171,8 +171,7 @@ namespace PellaVel
             // LowerDistanceParameter picks the closest of several feet.
             if (ppc.NbPoints() > 0)
             {
-                double par = ppc.LowerDistanceParameter();
-                return par;
+                return ppc.LowerDistanceParameter();
             }
             // not found, choose nearest
             GeoPoint2D ps = GetPointAt(0.0);
