@@ -206,8 +206,6 @@ public enum Reader
             colorTool = XCAFDoc.DocumentTool.ColorTool(doc.Main());
             layerTool = XCAFDoc.DocumentTool.LayerTool(doc.Main());
         
-        	bool doIt = !doc.IsEmpty();
-            
             // The layer map is built first because ProcessSubShapes falls back to it when a label
             // has no direct layer.
             TDF.LabelSequence layerLabels = new TDF.LabelSequence();
@@ -222,7 +220,6 @@ public enum Reader
     				
 					XCAFDoc.GraphNode GN = XCAFDoc.GraphNode.Set(lab, XCAFDoc.General.LayerRefGUID());
     
-					int no = GN.NbChildren();
 					for (int j = 0; j < GN.NbChildren(); j++)
 					{
 						TDF.Label aLabel = ((TDF.Attribute)GN.GetChild(j+1)).Label();
@@ -246,7 +243,6 @@ public enum Reader
         		{
         			TDF.Label shapeRoot = shapeTool.Label();
         			ProcessShapes(shapeRoot);
-        			bool doIt2 = shapeTool.IsTopLevel(shapeRoot);
         		}
         	}
         	for (int i = 0; i < length; i++)
@@ -260,9 +256,8 @@ public enum Reader
         	// top-level transfer node, with its sub-shapes walked directly.
         	if(shape != null)
         	{
-        		TopoDS.Shape iges = shape;
-        		ZenviLix.TopoDSTransfer t = new ZenviLix.TopoDSTransfer(iges,iges.TShape().ShapeType());
-        		ProcessSubShapes(iges,t.children);
+        		ZenviLix.TopoDSTransfer t = new ZenviLix.TopoDSTransfer(shape,shape.TShape().ShapeType());
+        		ProcessSubShapes(shape,t.children);
         		shapes.Add(t);
         	}
         }
@@ -315,8 +310,6 @@ public enum Reader
     	if(tt.color.A != 0) shclr = tt.color;
     	if(tt.layer != null) lyr = tt.layer;
 
-    	TopLoc.Location loc = tt.shape.Location();
-    	bool locIdent = loc.IsIdentity();
     	switch(tt.shapeType)
     	{
     		case TopAbs.ShapeEnum.VERTEX:
@@ -387,12 +380,6 @@ public enum Reader
 			}
 			case TopAbs.ShapeEnum.FACE:
 			{
-				if(loc.IsIdentity()) {
-				} else {
-					TopLoc.Datum3D firstDatum = loc.FirstDatum();
-					gp.Trsf trsf = firstDatum.Transformation();
-					double v1 = trsf.Value(1, 1);
-				}
 				bool valid = true;
 				// In safe mode a face that fails the topology check is dropped entirely, and so
 				// are its outlines.
@@ -638,7 +625,6 @@ public enum Reader
 				TopoDS.Vertex v2 = edgeAnalyser.LastVertex(edges[i-1].edge);
 				gp.Pnt p1 = BRep.Tool.Pnt(v1);
 				gp.Pnt p2 = BRep.Tool.Pnt(v2);
-				double dis = Math.Sqrt((p2.x - p1.x) * (p2.x - p1.x) + (p2.y - p1.y) * (p2.y - p1.y) + (p2.z - p1.z) * (p2.z - p1.z));
 				ZenviLix.Line3D l3d = new ZenviLix.Line3D(p2,p1);
 				make.Add(l3d.edge);
 				make.Add(edges[i].edge);
@@ -649,8 +635,7 @@ public enum Reader
 				return null;
 			}
 		}
-		TopoDS.Wire w = make.Wire();
-		return w;
+		return make.Wire();
 
 	}
 
@@ -744,7 +729,6 @@ public enum Reader
 				if(w.IsDone())
 				{
 					x = w.Shape();
-					int res = (int)x.TShape().ShapeType();
 				}
 			}
 			return new ImportOCAS(x);
@@ -799,7 +783,6 @@ public enum Reader
 				if(w.IsDone())
 				{
 					x = w.Shape();
-					int res = (int)x.TShape().ShapeType();
 				}
 			}
 			return new ImportOCAS(x);
@@ -861,7 +844,6 @@ public enum Reader
 		{
 			mf.Build();
 			if(mf.IsDone()) {
-				int gg = mf.NbSurfaces();
 				return new ImportOCAS(mf.Shape());
 			}
 		} catch(OpenCascade.Exception e) {}
@@ -1325,16 +1307,9 @@ public enum Reader
     {
     	if(XCAFDoc.ShapeTool.IsShape(lb))
     	{
-			bool isA = XCAFDoc.ShapeTool.IsAssembly(lb);
-			bool isA2 = XCAFDoc.ShapeTool.IsComponent(lb);
-			bool isA3 = XCAFDoc.ShapeTool.IsCompound(lb);
-			bool isA4 = XCAFDoc.ShapeTool.IsSimpleShape(lb);
-			bool isA5 = XCAFDoc.ShapeTool.IsReference(lb);
-			bool isA6 = XCAFDoc.ShapeTool.IsSubShape(lb);
-			bool isA7 = XCAFDoc.ShapeTool.IsFree(lb);
-			bool isA8 = XCAFDoc.ShapeTool.IsExternRef(lb);
-			bool isFree = isA7;
-			if(OnlyAssembly) isFree = isFree && !isA;
+			bool isAssembly = XCAFDoc.ShapeTool.IsAssembly(lb);
+			bool isFree = XCAFDoc.ShapeTool.IsFree(lb);
+			if(OnlyAssembly) isFree = isFree && !isAssembly;
 			if(isFree)
 			{
 				TopoDS.Shape shape = XCAFDoc.ShapeTool.GetShape(lb);
