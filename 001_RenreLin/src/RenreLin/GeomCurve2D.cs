@@ -344,7 +344,7 @@ namespace RenreLin
        public void MakeLine(gp.Pnt2d s, gp.Pnt2d e)
        {
           Geom2d.TrimmedCurve Line = new GCE2d.MakeSegment(ref s, ref e).Value();
-          this.Curve = (Geom2d.Curve)Line;
+          this.Curve = Line;
           this.IsForward = true;
           this.IsEdge = false;
           this.StartPar = Line.FirstParameter();
@@ -354,7 +354,7 @@ namespace RenreLin
 
        public void MakeCircle(gp.Pnt2d c, double r)
        {
-          this.Curve = (Geom2d.Curve)new GCE2d.MakeCircle(ref c, r, true).Value();
+          this.Curve = new GCE2d.MakeCircle(ref c, r, true).Value();
           this.IsForward = true;
           this.IsEdge = false;
           this.StartPar = 0.0;
@@ -367,7 +367,7 @@ namespace RenreLin
           gp.Pnt2d c1 = new gp.Pnt2d(cx + majdx, cy + majdy);
           gp.Pnt2d c2 = new gp.Pnt2d(cx + mindx, cy + mindy);
           gp.Pnt2d c = new gp.Pnt2d(cx, cy);
-          this.Curve = (Geom2d.Curve)new GCE2d.MakeEllipse(ref c1, ref c2, ref c).Value();
+          this.Curve = new GCE2d.MakeEllipse(ref c1, ref c2, ref c).Value();
           this.IsForward = true;
           this.IsEdge = false;
           this.StartPar = 0.0;
