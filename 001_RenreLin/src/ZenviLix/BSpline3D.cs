@@ -363,8 +363,8 @@ namespace ZenviLix
                         for (int ii = 1; ii <= 4; ii++)
                         {
                             gp.Pnt2d pp = crv3.Pole(ii);
-                            ProjPoints.Add(((double)(pp.x)));
-                            ProjPoints.Add(((double)(pp.y)));
+                            ProjPoints.Add(pp.x);
+                            ProjPoints.Add(pp.y);
                         }
                     }
                     else

@@ -83,9 +83,9 @@ namespace ZenviLix
             BRepBuilderAPI.MakeEdge edgebuilder = new BRepBuilderAPI.MakeEdge(arc, this.startParam, endParam);
             edge = edgebuilder.Edge();
 		}
-        public GeoPoint3D Location { get { return (GeoPoint3D)circle.Axis().loc; } }
-        public GeoVector3D DirectionX { get { return (GeoVector3D)circle.Position().vxdir; } }
-        public GeoVector3D DirectionY { get { return (GeoVector3D)circle.Position().vydir; } }
+        public GeoPoint3D Location { get { return circle.Axis().loc; } }
+        public GeoVector3D DirectionX { get { return circle.Position().vxdir; } }
+        public GeoVector3D DirectionY { get { return circle.Position().vydir; } }
         public double Radius { get { return circle.Radius(); } }
         public double StartParam { get { return startParam; } }
         public double EndParam { get { return endParam; } }

@@ -40,21 +40,21 @@ namespace ZenviLix
         /// </summary>
         public GeoPoint3D Location
         {
-            get { return (GeoPoint3D)cyl.Axis().loc; }
+            get { return cyl.Axis().loc; }
         }
         /// <summary>
         /// Richtung der lokalen X-Achse.
         /// </summary>
         public GeoVector3D DirectionX
         {
-            get { return (GeoVector3D)cyl.Position().vxdir; }
+            get { return cyl.Position().vxdir; }
         }
         /// <summary>
         /// Richtung der lokalen Y-Achse.
         /// </summary>
         public GeoVector3D DirectionY
         {
-            get { return (GeoVector3D)cyl.Position().vydir; }
+            get { return cyl.Position().vydir; }
         }
         /// <summary>
         /// Richtung Richtung der Zylinderachse.
@@ -62,7 +62,7 @@ namespace ZenviLix
         public GeoVector3D DirectionZ
         {
             // This is read from the gp cylinder axis, which should match Position().
-            get { return (GeoVector3D)cyl.Cylinder().Axis().vdir; }
+            get { return cyl.Cylinder().Axis().vdir; }
         }
         /// <summary>
         /// Radius des Zylinders.

@@ -60,7 +60,7 @@ namespace ZenviLix
     /// </summary>
     internal static Edge FromTopoDSEdge(TopoDS.Edge edge)
     {
-      TopLoc.Location location = ((TopoDS.Shape)edge).Location();
+      TopLoc.Location location = edge.Location();
       location.IsIdentity();
       GProp.GProps properties = new GProp.GProps();
       try
@@ -207,7 +207,7 @@ namespace ZenviLix
     {
       gp.Pnt res;
       this.GeomCurve.D0(pos, out res);
-      return (GeoPoint3D)res;
+      return res;
     }
 
 
@@ -244,7 +244,7 @@ namespace ZenviLix
     public override int GetHashCode()
     {
       if (edge != null)
-        return ((TopoDS.Shape)edge).HashCode(int.MaxValue);
+        return edge.HashCode(int.MaxValue);
       else
         return base.GetHashCode();
     }
@@ -253,7 +253,7 @@ namespace ZenviLix
     {
       Edge other = obj as Edge;
       if (other != null && other.edge != null && edge != null)
-        return ((TopoDS.Shape)other.edge).IsSame(edge);
+        return other.edge.IsSame(edge);
       else
         return base.Equals(obj);
     }

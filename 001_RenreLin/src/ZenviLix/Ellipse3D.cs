@@ -26,10 +26,10 @@ namespace ZenviLix
 			double startParam, double sweepParam)
 		{
 			gp.Ax2 xy = new gp.Ax2();
-			xy.axis.loc = (gp.Pnt)center;
-			xy.vxdir = (gp.Dir)xAxis;
-			xy.vydir = (gp.Dir)yAxis;
-			xy.axis.vdir = (gp.Dir)(xAxis ^ yAxis);
+			xy.axis.loc = center;
+			xy.vxdir = xAxis;
+			xy.vydir = yAxis;
+			xy.axis.vdir = xAxis ^ yAxis;
 			GC.MakeEllipse em = new GC.MakeEllipse(ref xy, xradius, yradius);
 			em.IsDone();
 			ellipse = em.Value();
@@ -72,7 +72,7 @@ namespace ZenviLix
 		{
 			get
 			{
-				return (GeoPoint3D)ellipse.Axis().loc;
+				return ellipse.Axis().loc;
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace ZenviLix
 		{
 			get
 			{
-				return (GeoVector3D)ellipse.Position().vxdir;
+				return ellipse.Position().vxdir;
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace ZenviLix
 		{
 			get
 			{
-				return (GeoVector3D)ellipse.Position().vydir;
+				return ellipse.Position().vydir;
 			}
 		}
 

@@ -28,7 +28,7 @@ namespace ZenviLix
             line = ml.Value();
 
             // The edge is bounded by the two points instead of by parameters.
-            MakeEdge makeEdge = new MakeEdge((Geom.Curve)line, ref p1, ref p2);
+            MakeEdge makeEdge = new MakeEdge(line, ref p1, ref p2);
 
             edge = makeEdge.Edge();
 

@@ -58,7 +58,7 @@ namespace ZenviLix
 			{
 				for (j=0; j<poles.GetLength(1); j++)
 				{
-					gp.Pnt p = (gp.Pnt)poles[i,j];
+					gp.Pnt p = poles[i,j];
 					arrPoles.SetValue(i+1,j+1,ref p);
 				}
 			}
@@ -121,7 +121,7 @@ namespace ZenviLix
 			{
 				for (j=0; j<poles.GetLength(1); j++)
 				{
-					poles[i,j] = (GeoPoint3D)arrPoles.Value(i+1,j+1);
+					poles[i,j] = arrPoles.Value(i+1,j+1);
 				}
 			}
 			TColStd.Array2OfReal arrWeights = new TColStd.Array2OfReal(1,nu,1,nv);

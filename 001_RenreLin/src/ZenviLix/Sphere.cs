@@ -32,21 +32,21 @@ namespace ZenviLix
 
 		public GeoPoint3D Location 
 		{ get {
-					return (GeoPoint3D)sph.Axis().loc; 
+					return sph.Axis().loc; 
 				}
 		}
 		public GeoVector3D DirectionX 
 		{
 			get
 			{
-				return (GeoVector3D)sph.Position().vxdir; 
+				return sph.Position().vxdir; 
 			}
 		}
 		public GeoVector3D DirectionY 
 		{
 			get
 			{
-				return (GeoVector3D)sph.Position().vydir; 
+				return sph.Position().vydir; 
 			}
 		}
 		public GeoVector3D DirectionZ 
@@ -54,7 +54,7 @@ namespace ZenviLix
 			get
 			{
 				// The Z direction is the main axis of the sphere's frame.
-				return (GeoVector3D)sph.Position().axis.vdir; 
+				return sph.Position().axis.vdir; 
 			}
 		}
 		public double Radius 

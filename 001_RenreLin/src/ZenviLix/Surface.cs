@@ -365,7 +365,7 @@ namespace ZenviLix
 
     public double Distance(GeoPoint3D p)
     {
-      gp.Pnt pt = (gp.Pnt) p;
+      gp.Pnt pt = p;
       GeomAPI.ProjectPointOnSurf projector = new GeomAPI.ProjectPointOnSurf(ref pt, OcasSurface);
       if (projector.IsDone())
       {

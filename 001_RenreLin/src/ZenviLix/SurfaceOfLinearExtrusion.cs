@@ -36,13 +36,13 @@ namespace ZenviLix
     public Edge GetBasisCurve()
     {
       // Basis curve comes back with its own parameter range, untrimmed by the stored U limits.
-      return Edge.FromCurve((this.sle as Geom.SweptSurface).BasisCurve());
+      return Edge.FromCurve(this.sle.BasisCurve());
     }
 
     //! return direction of axis, coordinates are used as given in Wire-/Brep-files
     public GeoVector3D GetDirection()
     {
-      return (GeoVector3D)(this.sle as Geom.SweptSurface).Direction();
+      return this.sle.Direction();
     }
 
 

@@ -33,7 +33,7 @@ namespace ZenviLix
     //! return basiscurve, coordinates are used as given in Wire-/Brep-files
     public Edge GetBasisCurve()
     {
-      Geom.Curve bc = (this.sor as Geom.SweptSurface).BasisCurve();
+      Geom.Curve bc = this.sor.BasisCurve();
       if (bc is Geom.Line)
       {
         // A line profile is unbounded, so it is trimmed to the stored range to give a finite edge.
@@ -45,13 +45,13 @@ namespace ZenviLix
     //! return location of axis, coordinates are used as given in Wire-/Brep-files
     public GeoPoint3D GetAxisLocation()
     {
-      return (GeoPoint3D)this.sor.Axis().loc;
+      return this.sor.Axis().loc;
     }
 
     //! return direction of axis, coordinates are used as given in Wire-/Brep-files
     public GeoVector3D GetAxisDirection()
     {
-      return (GeoVector3D)this.sor.Axis().vdir;
+      return this.sor.Axis().vdir;
     }
 
     //! basis curve must be read from another surface, curve must be curve of revolution, coordinates are used as given in Wire-/Brep-files

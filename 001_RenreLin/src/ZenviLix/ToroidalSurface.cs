@@ -20,17 +20,17 @@ namespace ZenviLix
         public ToroidalSurface(GeoPoint3D location, GeoVector3D directionX, GeoVector3D directionY, GeoVector3D directionZ, double majorRadius, double minorRadius)
         {
             gp.Ax3 csys = new gp.Ax3();
-            csys.axis.loc = (gp.Pnt)location;
-            csys.axis.vdir = (gp.Dir)directionZ;
-            csys.vxdir = (gp.Dir)directionX;
-            csys.vydir = (gp.Dir)directionY;
+            csys.axis.loc = location;
+            csys.axis.vdir = directionZ;
+            csys.vxdir = directionX;
+            csys.vydir = directionY;
             tor = new Geom.ToroidalSurface(ref csys, majorRadius, minorRadius);
         }
 
-        public GeoPoint3D Location { get { return (GeoPoint3D)tor.Location();} }
-        public GeoVector3D DirectionX {get { return (GeoVector3D)tor.Position().vxdir; }}
-        public GeoVector3D DirectionY {get { return (GeoVector3D)tor.Position().vydir; }}
-        public GeoVector3D DirectionZ {get { return (GeoVector3D)tor.Position().axis.vdir; }}
+        public GeoPoint3D Location { get { return tor.Location();} }
+        public GeoVector3D DirectionX {get { return tor.Position().vxdir; }}
+        public GeoVector3D DirectionY {get { return tor.Position().vydir; }}
+        public GeoVector3D DirectionZ {get { return tor.Position().axis.vdir; }}
         public double MajorRadius {get { return tor.MajorRadius(); }}
         public double MinorRadius { get { return tor.MinorRadius(); } }
 

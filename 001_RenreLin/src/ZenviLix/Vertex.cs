@@ -18,7 +18,7 @@ namespace ZenviLix
 		public GeoPoint3D GetLocation()
 		{
 			gp.Pnt res = BRep.Tool.Pnt(vertex);
-			return (GeoPoint3D)res;
+			return res;
 		}
 	}
 }
