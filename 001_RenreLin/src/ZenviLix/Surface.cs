@@ -294,11 +294,11 @@ namespace ZenviLix
       Geom.Line line = new Geom.Line(ref start, ref dir);
       double umin;
       double umax;
-      double vman;
+      double vmin;
       double vmax;
       // The bounds read here do not limit the intersection; every hit on the infinite line is
       // returned.
-      OcasSurface.Bounds(out umin, out umax, out vman, out vmax);
+      OcasSurface.Bounds(out umin, out umax, out vmin, out vmax);
       GeomAPI.IntCS cs = new GeomAPI.IntCS(line, OcasSurface);
       if (cs.IsDone())
       {
