@@ -239,8 +239,7 @@ namespace ZenviLix
                 {
                     TopoDS.Edge e = TopoDS.General.Edge(ew.Current());
                     edges.Add(Edge.FromTopoDSEdge(e));
-                    PellaVel.Entity2D pc = PellaVel.Entity2D.FromFaceEdge(face, e);
-                    c2d.Add(pc);
+                    c2d.Add(PellaVel.Entity2D.FromFaceEdge(face, e));
                     ew.Next();
                 }
 

@@ -40,19 +40,15 @@ namespace ZenviLix
         /// </summary>
         public Edge[] GetOutline ()
 	    {
-            TopoDS.Shape shape = toShape.OutLineVCompound();
-            
-            return Edge.FromTopoDSShape(shape);
+            return Edge.FromTopoDSShape(toShape.OutLineVCompound());
         }
         public Edge[] GetVisible()
         {
-            TopoDS.Shape shape = toShape.VCompound();
-            return Edge.FromTopoDSShape(shape);
+            return Edge.FromTopoDSShape(toShape.VCompound());
         }
         public Edge[] GetHidden()
         {            
-            TopoDS.Shape shape = toShape.HCompound();
-            return Edge.FromTopoDSShape(shape);
+            return Edge.FromTopoDSShape(toShape.HCompound());
         }
     }
 }

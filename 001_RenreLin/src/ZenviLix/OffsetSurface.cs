@@ -31,8 +31,7 @@ namespace ZenviLix
         }
         public Surface GetBasisSurface()
         {
-            Surface st = Surface.FromGeomSurface(os.BasisSurface(), this.umin, umax, vmin, vmax);
-            return st;
+            return Surface.FromGeomSurface(os.BasisSurface(), this.umin, umax, vmin, vmax);
         }
         public double GetOffset()
         {

@@ -17,8 +17,7 @@ namespace ZenviLix
 		}
 		public GeoPoint3D GetLocation()
 		{
-			gp.Pnt res = BRep.Tool.Pnt(vertex);
-			return res;
+			return BRep.Tool.Pnt(vertex);
 		}
 	}
 }
