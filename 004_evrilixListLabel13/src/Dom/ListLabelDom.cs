@@ -464,9 +464,7 @@ public class LlBarcode {
 	/// </summary>
 	private static string Format(string pContent, LlBarcodeType pBarcodeType)
 	{
-		string functionReturnValue = null;
-		
-		functionReturnValue = pContent;
+		string functionReturnValue = pContent;
 		try
 		{
 			switch (pBarcodeType)
@@ -844,8 +842,7 @@ public class  ListLabelDomPropertySize:  ListLabelDomItem {
 		{
 			// As with the rectangle, a null dimension becomes 0 and non-numeric text throws
 			// FormatException.
-			System.Drawing.Size tempGet = new System.Drawing.Size(System.Convert.ToInt32(this.Horizontal), System.Convert.ToInt32(this.Vertical));
-			return tempGet;
+			return new System.Drawing.Size(System.Convert.ToInt32(this.Horizontal), System.Convert.ToInt32(this.Vertical));
 		}
 		catch (System.InvalidCastException)
 		{

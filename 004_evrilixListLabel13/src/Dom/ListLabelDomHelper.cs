@@ -125,10 +125,7 @@ namespace evrilix.ListLabel13.Dom
         /// </summary>
         public static bool ItemsAreOfEqualType(ListLabelDomItem item1, ListLabelDomItem item2)
         {
-            System.Type t1 = item1.GetType();
-            System.Type t2 = item2.GetType();
-
-            return t1 == t2;
+            return item1.GetType() == item2.GetType();
         }
     }
 }
