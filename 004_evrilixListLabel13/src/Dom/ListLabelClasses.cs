@@ -1678,7 +1678,7 @@ namespace evrilix.ListLabel13.Dom
         if (ListLabelDomHelper.ItemsAreOfEqualType(destination, this))
           base.CopyFrom(source);
         else
-          (destination as ListLabelDomPropertyOutputFormatterBase).CopyFrom(source);
+          destination.CopyFrom(source);
       }
     }
   }
