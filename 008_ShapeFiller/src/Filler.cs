@@ -81,25 +81,25 @@ namespace ShapeFiller
         {   // hier habe ich noch keine Möglichkeit, große Loops (Open Polylines) zu bekommen
             MeldeTec.IBorderIterator bi = iborder.GetSegmentIterator();
             MeldeTec.ZalviroGeoPoint sp, ep;
-            double dir;
+            double curvature;
             List<ICurve2D> points = new List<ICurve2D>();
             // The iterator returns zero once the segments are exhausted, which ends the loop.
-            while (bi.GetNextSegment(out sp, out ep, out dir) != 0)
+            while (bi.GetNextSegment(out sp, out ep, out curvature) != 0)
             {
-                // A zero direction value marks a straight segment; any other value means an arc
+                // A zero curvature marks a straight segment; any other value means an arc
                 // whose center and radius the host supplies.
-                if (dir == 0)
+                if (curvature == 0)
                     points.Add(new Line2D(new GeoPoint2D(sp.X, sp.Y), new GeoPoint2D(ep.X, ep.Y)));
                 else
                 {
                     MeldeTec.ZalviroGeoPoint cp;
                     double radius;
-                    iborder.GetCenterRadius(sp, ep, ref dir, out cp, out radius);
+                    iborder.GetCenterRadius(sp, ep, ref curvature, out cp, out radius);
                     GeoPoint2D center = new GeoPoint2D(cp.X, cp.Y);
                     GeoPoint2D spos = new GeoPoint2D(sp.X, sp.Y);
                     GeoPoint2D epos = new GeoPoint2D(ep.X, ep.Y);
                     // The arc direction is taken from which side of the chord the center lies,
-                    // after GetCenterRadius may have adjusted dir.
+                    // after GetCenterRadius may have adjusted the curvature.
                     bool ccw = Geometry.OnLeftSide(center, spos, epos - spos);
                     points.Add(new Arc2D(center, radius, spos, epos, ccw));
                 }
