@@ -82,14 +82,14 @@ namespace ShapeFiller
             MeldeTec.IBorderIterator bi = iborder.GetSegmentIterator();
             MeldeTec.ZalviroGeoPoint sp, ep;
             double curvature;
-            List<ICurve2D> points = new List<ICurve2D>();
+            List<ICurve2D> segments = new List<ICurve2D>();
             // The iterator returns zero once the segments are exhausted, which ends the loop.
             while (bi.GetNextSegment(out sp, out ep, out curvature) != 0)
             {
                 // A zero curvature marks a straight segment; any other value means an arc
                 // whose center and radius the host supplies.
                 if (curvature == 0)
-                    points.Add(new Line2D(new GeoPoint2D(sp.X, sp.Y), new GeoPoint2D(ep.X, ep.Y)));
+                    segments.Add(new Line2D(new GeoPoint2D(sp.X, sp.Y), new GeoPoint2D(ep.X, ep.Y)));
                 else
                 {
                     MeldeTec.ZalviroGeoPoint cp;
@@ -101,10 +101,10 @@ namespace ShapeFiller
                     // The arc direction is taken from which side of the chord the center lies,
                     // after GetCenterRadius may have adjusted the curvature.
                     bool ccw = Geometry.OnLeftSide(center, spos, epos - spos);
-                    points.Add(new Arc2D(center, radius, spos, epos, ccw));
+                    segments.Add(new Arc2D(center, radius, spos, epos, ccw));
                 }
             }
-            return new Shapes.Border(points.ToArray());
+            return new Shapes.Border(segments.ToArray());
         }
 
         #region IFiller Members
