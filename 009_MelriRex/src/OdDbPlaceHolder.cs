@@ -40,7 +40,7 @@ namespace MelriRex
 		public static new OdDbPlaceHolder ConvertFrom(Handle other)
 		{
 			OdDbPlaceHolder obj;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				obj = new OdDbPlaceHolder(OdDbPlaceHolder_ConvertFrom(other._handle));
 			}
@@ -55,7 +55,7 @@ namespace MelriRex
 		public new OdRxClass isA()
 		{
 			OdRxClass r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = new OdRxClass(OdDbPlaceHolder_isA_4(_handle));
 			}
@@ -65,7 +65,7 @@ namespace MelriRex
 		public new OdRxObject queryX(OdRxClass protocolClass)
 		{
 			OdRxObject r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = new OdRxObject(OdDbPlaceHolder_queryX_5(_handle, protocolClass._handle));
 			}
@@ -77,7 +77,7 @@ namespace MelriRex
 		/// </summary>
 		public OdDbPlaceHolder() : base(IntPtr.Zero)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				_handle = OdDbPlaceHolder_Create_10();
 			}
@@ -90,7 +90,7 @@ namespace MelriRex
 		public int dxfInFields(OdDbDxfFiler pFiler)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbPlaceHolder_dxfInFields_11(_handle, pFiler._handle);
 			}
@@ -99,7 +99,7 @@ namespace MelriRex
 
 		public void dxfOutFields(OdDbDxfFiler pFiler)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbPlaceHolder_dxfOutFields_12(_handle, pFiler._handle);
 			}

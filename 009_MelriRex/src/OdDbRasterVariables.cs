@@ -59,7 +59,7 @@ namespace MelriRex
 		public static new OdDbRasterVariables ConvertFrom(Handle other)
 		{
 			OdDbRasterVariables obj;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				obj = new OdDbRasterVariables(OdDbRasterVariables_ConvertFrom(other._handle));
 			}
@@ -74,7 +74,7 @@ namespace MelriRex
 		public new OdRxClass isA()
 		{
 			OdRxClass r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = new OdRxClass(OdDbRasterVariables_isA_4(_handle));
 			}
@@ -84,7 +84,7 @@ namespace MelriRex
 		public new OdRxObject queryX(OdRxClass protocolClass)
 		{
 			OdRxObject r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = new OdRxObject(OdDbRasterVariables_queryX_5(_handle, protocolClass._handle));
 			}
@@ -97,7 +97,7 @@ namespace MelriRex
 		/// </summary>
 		public OdDbRasterVariables() : base(IntPtr.Zero)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				_handle = OdDbRasterVariables_Create_10();
 			}
@@ -109,7 +109,7 @@ namespace MelriRex
 		public int dwgInFields(OdDbDwgFiler pFiler)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbRasterVariables_dwgInFields_11(_handle, pFiler._handle);
 			}
@@ -118,7 +118,7 @@ namespace MelriRex
 
 		public void dwgOutFields(OdDbDwgFiler pFiler)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbRasterVariables_dwgOutFields_12(_handle, pFiler._handle);
 			}
@@ -127,7 +127,7 @@ namespace MelriRex
 		public int dxfInFields(OdDbDxfFiler pFiler)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbRasterVariables_dxfInFields_13(_handle, pFiler._handle);
 			}
@@ -136,7 +136,7 @@ namespace MelriRex
 
 		public void dxfOutFields(OdDbDxfFiler pFiler)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbRasterVariables_dxfOutFields_14(_handle, pFiler._handle);
 			}
@@ -149,7 +149,7 @@ namespace MelriRex
 		public int imageFrame()
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbRasterVariables_imageFrame_15(_handle);
 			}
@@ -161,7 +161,7 @@ namespace MelriRex
 		/// </summary>
 		public void setImageFrame(int imageFrame)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbRasterVariables_setImageFrame_16(_handle, imageFrame);
 			}
@@ -173,7 +173,7 @@ namespace MelriRex
 		public int imageQuality()
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbRasterVariables_imageQuality_17(_handle);
 			}
@@ -185,7 +185,7 @@ namespace MelriRex
 		/// </summary>
 		public void setImageQuality(int imageQuality)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbRasterVariables_setImageQuality_18(_handle, imageQuality);
 			}

@@ -44,7 +44,7 @@ namespace MelriRex
 		public static new OdDbSequenceEnd ConvertFrom(Handle other)
 		{
 			OdDbSequenceEnd obj;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				obj = new OdDbSequenceEnd(OdDbSequenceEnd_ConvertFrom(other._handle));
 			}
@@ -59,7 +59,7 @@ namespace MelriRex
 		public new OdRxClass isA()
 		{
 			OdRxClass r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = new OdRxClass(OdDbSequenceEnd_isA_4(_handle));
 			}
@@ -69,7 +69,7 @@ namespace MelriRex
 		public new OdRxObject queryX(OdRxClass protocolClass)
 		{
 			OdRxObject r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = new OdRxObject(OdDbSequenceEnd_queryX_5(_handle, protocolClass._handle));
 			}
@@ -82,7 +82,7 @@ namespace MelriRex
 		/// </summary>
 		public OdDbSequenceEnd() : base(IntPtr.Zero)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				_handle = OdDbSequenceEnd_Create_10();
 			}
@@ -90,7 +90,7 @@ namespace MelriRex
 
 		public void dxfOutFields(OdDbDxfFiler pFiler)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbSequenceEnd_dxfOutFields_11(_handle, pFiler._handle);
 			}
@@ -102,7 +102,7 @@ namespace MelriRex
 		public int dxfIn(OdDbDxfFiler pFiler)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbSequenceEnd_dxfIn_12(_handle, pFiler._handle);
 			}
@@ -116,7 +116,7 @@ namespace MelriRex
 		public int subErase(bool erasing)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbSequenceEnd_subErase_14(_handle, erasing);
 			}

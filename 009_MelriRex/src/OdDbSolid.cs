@@ -75,7 +75,7 @@ namespace MelriRex
 			OdDbSolid obj;
 			// The lock object is the Type of Handle, which is the same instance for every wrapper,
 			// so all native calls across all classes run one at a time.
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				// The result is wrapped even when the native cast fails, so a zero handle can come
 				// back; check IsValid before use.
@@ -95,7 +95,7 @@ namespace MelriRex
 		public new OdRxClass isA()
 		{
 			OdRxClass r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = new OdRxClass(OdDbSolid_isA_4(_handle));
 			}
@@ -105,7 +105,7 @@ namespace MelriRex
 		public new OdRxObject queryX(OdRxClass protocolClass)
 		{
 			OdRxObject r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = new OdRxObject(OdDbSolid_queryX_5(_handle, protocolClass._handle));
 			}
@@ -118,7 +118,7 @@ namespace MelriRex
 		/// </summary>
 		public OdDbSolid() : base(IntPtr.Zero)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				_handle = OdDbSolid_Create_10();
 			}
@@ -129,7 +129,7 @@ namespace MelriRex
 		/// </summary>
 		public void getPointAt(int pointIndex, ref OdGePoint3d point)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbSolid_getPointAt_11(_handle, pointIndex, ref point);
 			}
@@ -140,7 +140,7 @@ namespace MelriRex
 		/// </summary>
 		public void setPointAt(int pointIndex, ref OdGePoint3d point)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbSolid_setPointAt_12(_handle, pointIndex, ref point);
 			}
@@ -149,7 +149,7 @@ namespace MelriRex
 		public double thickness()
 		{
 			double r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbSolid_thickness_13(_handle);
 			}
@@ -158,7 +158,7 @@ namespace MelriRex
 
 		public void setThickness(double thickness)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbSolid_setThickness_14(_handle, thickness);
 			}
@@ -167,7 +167,7 @@ namespace MelriRex
 		public OdGeVector3d normal()
 		{
 			OdGeVector3d r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				// The vector is filled by the native call through an out parameter and returned as
 				// a copy.
@@ -178,7 +178,7 @@ namespace MelriRex
 
 		public void setNormal(ref OdGeVector3d normal)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbSolid_setNormal_16(_handle, ref normal);
 			}
@@ -191,7 +191,7 @@ namespace MelriRex
 		public int dwgInFields(OdDbDwgFiler pFiler)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbSolid_dwgInFields_17(_handle, pFiler._handle);
 			}
@@ -200,7 +200,7 @@ namespace MelriRex
 
 		public void dwgOutFields(OdDbDwgFiler pFiler)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbSolid_dwgOutFields_18(_handle, pFiler._handle);
 			}
@@ -209,7 +209,7 @@ namespace MelriRex
 		public int dxfInFields(OdDbDxfFiler pFiler)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbSolid_dxfInFields_19(_handle, pFiler._handle);
 			}
@@ -218,7 +218,7 @@ namespace MelriRex
 
 		public void dxfOutFields(OdDbDxfFiler pFiler)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbSolid_dxfOutFields_20(_handle, pFiler._handle);
 			}
@@ -231,7 +231,7 @@ namespace MelriRex
 		public int dxfInFields_R12(OdDbDxfFiler pFiler)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbSolid_dxfInFields_R12_21(_handle, pFiler._handle);
 			}
@@ -240,7 +240,7 @@ namespace MelriRex
 
 		public void dxfOutFields_R12(OdDbDxfFiler pFiler)
 		{
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				OdDbSolid_dxfOutFields_R12_22(_handle, pFiler._handle);
 			}
@@ -253,7 +253,7 @@ namespace MelriRex
 		public int subTransformBy(ref OdGeMatrix3d xfm)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbSolid_subTransformBy_25(_handle, ref xfm);
 			}
@@ -267,7 +267,7 @@ namespace MelriRex
 		public int getPlane(OdGePlane plane, ref int planarity)
 		{
 			int r;
-			lock ((new Handle()).GetType())
+			lock (typeof(Handle))
 			{
 				r = OdDbSolid_getPlane_26(_handle, plane._handle, ref planarity);
 			}
