@@ -110,7 +110,7 @@ namespace MelriRex
                 return false;
             // Equality and the hash code depend only on the pointer, so two wrappers of the same
             // native object compare equal.
-            return (IntPtr)h._handle == this._handle;
+            return h._handle == this._handle;
         }
         public override int GetHashCode()
         {
