@@ -445,24 +445,14 @@ namespace PellaVel
 			}
 
             // Without weights, every pole gets weight 1, which gives a non-rational curve.
-            if (weights != null && weights.Length > 0)
+            bool weighted = weights != null && weights.Length > 0;
+            int count = weighted ? weights.Length : poles.Length;
+            TColStd.Array1OfReal wa = new TColStd.Array1OfReal(1, count);
+            for (int i = 0; i < count; ++i)
             {
-                TColStd.Array1OfReal wa = new TColStd.Array1OfReal(1, weights.Length);
-                for (int i = 0; i < weights.Length; ++i)
-                {
-                    wa.SetValue(i + 1, weights[i]);
-                }
-                this.curve = new Geom2d.BSplineCurve(pa, wa, ka, ma, degree, periodic);
+                wa.SetValue(i + 1, weighted ? weights[i] : 1.0);
             }
-            else
-            {
-                TColStd.Array1OfReal wa = new TColStd.Array1OfReal(1, poles.Length);
-                for (int i = 0; i < poles.Length; ++i)
-                {
-                    wa.SetValue(i + 1, 1.0);
-                }
-                this.curve = new Geom2d.BSplineCurve(pa, wa, ka, ma, degree, periodic);
-            }
+            this.curve = new Geom2d.BSplineCurve(pa, wa, ka, ma, degree, periodic);
 			this.startPar = startParam;
 			this.endPar = endParam;
 		}
