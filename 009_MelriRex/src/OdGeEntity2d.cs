@@ -90,13 +90,13 @@ namespace MelriRex
 		}
 
 		/// <summary>
-		/// The copy is wrapped as non-owning, like every other returned pointer here, so deletable
-		/// is not set on it.
+		/// The copy is a new native object that only the returned wrapper holds, so it is marked
+		/// deletable and freed with that wrapper.
 		/// </summary>
 		public OdGeEntity2d copy()
 		{
 			lock(typeof(Handle))
-			return new OdGeEntity2d(OdGeEntity2d_copy_3(_handle));
+			return new OdGeEntity2d(OdGeEntity2d_copy_3(_handle)) { deletable = true };
 		}
 
 		/// <summary>
