@@ -171,6 +171,10 @@ namespace evrilix.ListLabel13
 
             base.GetObjectData(info, context);
         }
+
+        protected ListLabelException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
 
     /// <summary>
@@ -181,6 +185,10 @@ namespace evrilix.ListLabel13
     public class NoParentComponentException : ListLabelException
     {
         public NoParentComponentException(string message) : base(message)
+        {
+        }
+
+        protected NoParentComponentException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -197,6 +205,10 @@ namespace evrilix.ListLabel13
         public LL_Bad_JobHandle_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Bad_JobHandle_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_Task_Active_Exception : ListLabelException
@@ -207,11 +219,19 @@ namespace evrilix.ListLabel13
         public LL_Task_Active_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Task_Active_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_Bad_Objecttype_Exception : ListLabelException
     {
         public LL_Bad_Objecttype_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_Bad_Objecttype_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -221,11 +241,19 @@ namespace evrilix.ListLabel13
         public LL_Printing_Job_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Printing_Job_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_No_Box_Exception : ListLabelException
     {
         public LL_No_Box_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_No_Box_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -238,6 +266,10 @@ namespace evrilix.ListLabel13
         public LL_Already_Printing_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Already_Printing_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_Not_Yet_Printing_Exception : ListLabelException
@@ -246,6 +278,10 @@ namespace evrilix.ListLabel13
         /// Thrown when an operation needs an active print job and none has started.
         /// </summary>
         public LL_Not_Yet_Printing_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_Not_Yet_Printing_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -259,11 +295,19 @@ namespace evrilix.ListLabel13
         public LL_No_Project_Exception(string message) : base(message)
         {
         }
+
+        protected LL_No_Project_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_No_Printer_Exception : ListLabelException
     {
         public LL_No_Printer_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_No_Printer_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -273,11 +317,19 @@ namespace evrilix.ListLabel13
         public LL_Printing_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Printing_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_Exporting_Exception : ListLabelException
     {
         public LL_Exporting_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_Exporting_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -291,12 +343,20 @@ namespace evrilix.ListLabel13
         public LL_Needs_VB_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Needs_VB_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
 
     [Serializable]
     public class LL_Bad_Printer_Exception : ListLabelException
     {
         public LL_Bad_Printer_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_Bad_Printer_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -306,11 +366,19 @@ namespace evrilix.ListLabel13
         public LL_No_PreviewMode_Exception(string message) : base(message)
         {
         }
+
+        protected LL_No_PreviewMode_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_No_PreviewFiles_Exception : ListLabelException
     {
         public LL_No_PreviewFiles_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_No_PreviewFiles_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -323,6 +391,10 @@ namespace evrilix.ListLabel13
         public LL_Parameter_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Parameter_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_Bad_Expression_Exception : ListLabelException
@@ -333,11 +405,19 @@ namespace evrilix.ListLabel13
         public LL_Bad_Expression_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Bad_Expression_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_Bad_ExprMode_Exception : ListLabelException
     {
         public LL_Bad_ExprMode_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_Bad_ExprMode_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -351,11 +431,19 @@ namespace evrilix.ListLabel13
         public LL_CfgNotFound_Exception(string message) : base(message)
         {
         }
+
+        protected LL_CfgNotFound_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_Expression_Exception : ListLabelException
     {
         public LL_Expression_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_Expression_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -365,11 +453,19 @@ namespace evrilix.ListLabel13
         public LL_CfgBadFile_Exception(string message) : base(message)
         {
         }
+
+        protected LL_CfgBadFile_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_BadJobName_Exception : ListLabelException
     {
         public LL_BadJobName_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_BadJobName_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -380,11 +476,19 @@ namespace evrilix.ListLabel13
         public LL_UnknownObject_Exception(string message) : base(message)
         {
         }
+
+        protected LL_UnknownObject_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_No_TableObject_Exception : ListLabelException
     {
         public LL_No_TableObject_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_No_TableObject_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -394,11 +498,19 @@ namespace evrilix.ListLabel13
         public LL_No_Object_Exception(string message) : base(message)
         {
         }
+
+        protected LL_No_Object_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_No_TextObject_Exception : ListLabelException
     {
         public LL_No_TextObject_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_No_TextObject_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -409,6 +521,10 @@ namespace evrilix.ListLabel13
         public LL_Unknown_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Unknown_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_Bad_Mode_Exception : ListLabelException
@@ -416,11 +532,19 @@ namespace evrilix.ListLabel13
         public LL_Bad_Mode_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Bad_Mode_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_CfgBadMode_Exception : ListLabelException
     {
         public LL_CfgBadMode_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_CfgBadMode_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -431,11 +555,19 @@ namespace evrilix.ListLabel13
         public LL_OnlyWithOneTable_Exception(string message) : base(message)
         {
         }
+
+        protected LL_OnlyWithOneTable_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_UnknownVariable_Exception : ListLabelException
     {
         public LL_UnknownVariable_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_UnknownVariable_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -445,11 +577,19 @@ namespace evrilix.ListLabel13
         public LL_UnknownField_Exception(string message) : base(message)
         {
         }
+
+        protected LL_UnknownField_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_UnknownSortOrder_Exception : ListLabelException
     {
         public LL_UnknownSortOrder_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_UnknownSortOrder_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -460,11 +600,19 @@ namespace evrilix.ListLabel13
         public LL_NoPrinterCfg_Exception(string message) : base(message)
         {
         }
+
+        protected LL_NoPrinterCfg_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_SavePrinterCfg_Exception : ListLabelException
     {
         public LL_SavePrinterCfg_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_SavePrinterCfg_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -479,11 +627,19 @@ namespace evrilix.ListLabel13
         public LL_Reserved_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Reserved_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_NoValidPages_Exception : ListLabelException
     {
         public LL_NoValidPages_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_NoValidPages_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -494,11 +650,19 @@ namespace evrilix.ListLabel13
         public LL_NotInHostPrinterMode_Exception(string message) : base(message)
         {
         }
+
+        protected LL_NotInHostPrinterMode_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_NotFinished_Exception : ListLabelException
     {
         public LL_NotFinished_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_NotFinished_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -511,6 +675,10 @@ namespace evrilix.ListLabel13
         public LL_BufferTooSmall_Exception(string message) : base(message)
         {
         }
+
+        protected LL_BufferTooSmall_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_BadCodePage_Exception : ListLabelException
@@ -518,11 +686,19 @@ namespace evrilix.ListLabel13
         public LL_BadCodePage_Exception(string message) : base(message)
         {
         }
+
+        protected LL_BadCodePage_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_CannotCreateTempFile_Exception : ListLabelException
     {
         public LL_CannotCreateTempFile_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_CannotCreateTempFile_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -533,11 +709,19 @@ namespace evrilix.ListLabel13
         public LL_NoDestination_Exception(string message) : base(message)
         {
         }
+
+        protected LL_NoDestination_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_NoChart_Exception : ListLabelException
     {
         public LL_NoChart_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_NoChart_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -552,12 +736,20 @@ namespace evrilix.ListLabel13
         public LL_User_Aborted_Exception(string message) : base(message)
         {
         }
+
+        protected LL_User_Aborted_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
 
     [Serializable]
     public class LL_Bad_DLLs_Exception : ListLabelException
     {
         public LL_Bad_DLLs_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_Bad_DLLs_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -567,11 +759,19 @@ namespace evrilix.ListLabel13
         public LL_No_Lang_DLL_Exception(string message) : base(message)
         {
         }
+
+        protected LL_No_Lang_DLL_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_No_Memory_Exception : ListLabelException
     {
         public LL_No_Memory_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_No_Memory_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -584,6 +784,10 @@ namespace evrilix.ListLabel13
         public LL_Exception_Exception(string message) : base(message)
         {
         }
+
+        protected LL_Exception_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
     }
     [Serializable]
     public class LL_NoData_Exception : ListLabelException
@@ -592,6 +796,10 @@ namespace evrilix.ListLabel13
         /// No case in CheckReturn maps to this type.
         /// </summary>
         public LL_NoData_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_NoData_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
@@ -603,6 +811,10 @@ namespace evrilix.ListLabel13
         /// throwing.
         /// </summary>
         public LL_LicenseViolation_Exception(string message) : base(message)
+        {
+        }
+
+        protected LL_LicenseViolation_Exception(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

@@ -178,5 +178,20 @@ namespace Tests
                 Assert.Equal(1, ll.Core.LlDefineVariableExt("NotInProject", "x", LlFieldType.Text));
             }
         }
+
+        [Fact]
+        public void EngineErrorSurvivesSerialization()
+        {
+            using (var ll = new ListLabel())
+            {
+                var e = Assert.Throws<LL_Parameter_Exception>(() => ll.Core.LlDefineVariableExt("1st", "x", LlFieldType.Text));
+                var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                var stream = new MemoryStream();
+                formatter.Serialize(stream, e);
+                stream.Position = 0;
+                var copy = Assert.IsType<LL_Parameter_Exception>(formatter.Deserialize(stream));
+                Assert.Equal("A parameter is not valid.", copy.Message);
+            }
+        }
     }
 }
