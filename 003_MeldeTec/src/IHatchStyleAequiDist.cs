@@ -3,12 +3,31 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 namespace MeldeTec{
 	/// <summary>
-	/// DispIds begin at 1610809350, above the base range, so the inherited IHatchStyleBase members
-	/// keep their own dispatch slots.
+	/// Redeclares the base members with identical DispIds, so COM interop lays out the inherited
+	/// vtable slots first; its own DispIds begin at 1610809344, above the base range.
 	/// </summary>
 	[ComImport, Guid("03D82779-7857-11D0-838A-52415348008C"), TypeLibType((short) ((TypeLibTypeFlags.FDual) | (TypeLibTypeFlags.FNonExtensible)))]
 	public interface  IHatchStyleAequiDist : IHatchStyleBase
 	{
+		/// <summary>
+		/// These DispIds must stay identical to the ones in IHatchStyleBase.
+		/// </summary>
+		[DispId(1610743808)]
+		string  Name
+		{
+			[DispId(1610743808), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return : MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(1610743808), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1610743810)]
+		short  Kind
+		{
+			[DispId(1610743810), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+		}
 		[DispId(1610809344)]
 		double  Dist
 		{

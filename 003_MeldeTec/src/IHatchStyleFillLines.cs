@@ -8,6 +8,25 @@ namespace MeldeTec{
 	[ComImport, Guid("03D82779-7857-11D0-838A-52415348008A"), TypeLibType((short) ((TypeLibTypeFlags.FDual) | (TypeLibTypeFlags.FNonExtensible)))]
 	public interface  IHatchStyleFillLines : IHatchStyleBase
 	{
+		/// <summary>
+		/// These DispIds must stay identical to the ones in IHatchStyleBase.
+		/// </summary>
+		[DispId(1610743808)]
+		string  Name
+		{
+			[DispId(1610743808), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return : MarshalAs(UnmanagedType.BStr)]
+			get;
+			[DispId(1610743808), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1610743810)]
+		short  Kind
+		{
+			[DispId(1610743810), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+			get;
+		}
 		[DispId(1610809356), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return : MarshalAs(UnmanagedType.Interface)]
 		ZalviroHatchStyleFillLines Clone();
 		[DispId(1610809357), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -72,6 +72,23 @@ namespace MeldeTec
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;
 		}
+
+		extern string global::MeldeTec.IHatchStyleLines.Name
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			get;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In]
+			[param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			set;
+		}
+
+		extern short global::MeldeTec.IHatchStyleLines.Kind
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
 	}
 	/// <summary>
 	/// The collection of hatch styles; it implements IEnumerable so it can be used in foreach.
@@ -185,8 +202,8 @@ namespace MeldeTec
 		public virtual extern int IsEqual([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::MeldeTec.ZalviroHatchStylePattern ToTestWith);
 
 		/// <summary>
-		/// Name is only reachable through IHatchStyleBase, because this is an explicit interface
-		/// implementation.
+		/// Name is only reachable through IHatchStyleBase or IHatchStylePattern, because these are
+		/// explicit interface implementations.
 		/// </summary>
 		extern string global::MeldeTec.IHatchStyleBase.Name
 		{
@@ -203,6 +220,23 @@ namespace MeldeTec
 		/// Kind has only a getter, so the style type cannot be changed through this wrapper.
 		/// </summary>
 		extern short global::MeldeTec.IHatchStyleBase.Kind
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		extern string global::MeldeTec.IHatchStylePattern.Name
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			get;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+			[param: global::System.Runtime.InteropServices.In]
+			[param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+			set;
+		}
+
+		extern short global::MeldeTec.IHatchStylePattern.Kind
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 			get;

@@ -46,11 +46,16 @@ namespace MeldeTec
 
     /// <summary>
     /// A .NET interface deriving from another ComImport interface does not inherit its vtable
-    /// slots. Only members declared here are reachable through this type's vtable.
+    /// slots. Only members declared here are reachable through this type's vtable, so Name and
+    /// Kind are redeclared first, with the DispIds of IHatchStyleBase.
     /// </summary>
     [ComImport, Guid("03D82779-7857-11D0-838A-524153480082"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IHatchStylePattern : IHatchStyleBase
     {
+        [DispId(0x60020000)]
+        string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020000)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020000)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020002)]
+        short Kind { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020002)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000a)]
         short DoModalDialog([In, MarshalAs(UnmanagedType.Interface)] ZalviroLayerList LayerList);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000d)]

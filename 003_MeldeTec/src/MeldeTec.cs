@@ -373,7 +373,8 @@ namespace MeldeTec
 
         /// <summary>
         /// Kind is implemented only explicitly and has only a getter, so it can be read only
-        /// through an IHatchStyleBase reference and cannot be set from managed code.
+        /// through an IHatchStyleBase or IHatchStyleAequiDist reference and cannot be set from
+        /// managed code.
         /// </summary>
         extern short IHatchStyleBase.Kind
         {
@@ -386,6 +387,24 @@ namespace MeldeTec
         /// frees the native string on each get and set.
         /// </summary>
         extern string IHatchStyleBase.Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern short IHatchStyleAequiDist.Kind
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern string IHatchStyleAequiDist.Name
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]
@@ -437,6 +456,24 @@ namespace MeldeTec
         }
 
         extern string IHatchStyleBase.Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        extern short IHatchStyleFillLines.Kind
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        extern string IHatchStyleFillLines.Name
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [return: MarshalAs(UnmanagedType.BStr)]

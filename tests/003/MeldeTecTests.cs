@@ -41,6 +41,18 @@ namespace Tests
                 Assert.Equal(Marshal.GetComSlotForMethodInfo(ex), Marshal.GetComSlotForMethodInfo(m));
             }
         }
+
+        // The hatch styles extend IHatchStyleBase in the type library (their own members are numbered
+        // 0x6003..., the base's 0x6002...), so Name and Kind take the first slots of each style's
+        // interface, the same slots as in IHatchStyleBase, ahead of the style's own members.
+        [Fact]
+        public void HatchStyleBaseMembersSitInTheFirstSlotsOfEachHatchStyle()
+        {
+            var styles = new[] { typeof(IHatchStyleAequiDist), typeof(IHatchStyleFillLines), typeof(IHatchStyleLines), typeof(IHatchStylePattern), typeof(IHatchStyleBitmap) };
+            foreach (var t in styles)
+                foreach (var m in typeof(IHatchStyleBase).GetMethods())
+                    Assert.Equal(Marshal.GetComSlotForMethodInfo(m), Marshal.GetComSlotForMethodInfo(t.GetMethod(m.Name) ?? throw new MissingMemberException(t.Name, m.Name)));
+        }
     }
 
     public class IZalviroAppEvent_EventProviderTests
