@@ -43,6 +43,20 @@ namespace Tests
 			Assert.Equal(new[] { 0.0, 0.0 }, bezier.Take(2).Select(v => Math.Round(v, 6)));
 		}
 
+		// Four poles on a circle of radius 10 with four unit knot spans form a closed cubic: each knot
+		// point is (P[i-1] + 4 P[i] + P[i+1]) / 6, 20/3 from the centre.
+		[Fact]
+		public void BSpline3DFromPeriodicDataIsPeriodic()
+		{
+			var poles = new[] { new GeoPoint3D(10, 0, 0), new GeoPoint3D(0, 10, 0), new GeoPoint3D(-10, 0, 0), new GeoPoint3D(0, -10, 0) };
+			var spline = new BSpline3D(poles, new double[] { 1, 1, 1, 1 }, new double[] { 0, 1, 2, 3, 4 }, new[] { 1, 1, 1, 1, 1 }, 3, true, 0, 0);
+			spline.GetData(out _, out _, out _, out _, out _, out bool periodic, out double start, out double end);
+			Assert.True(periodic);
+			Assert.Equal(4, end - start, 9);
+			Assert.Equal(20.0 / 3, GeoPoint3D.dist(O, spline.PointAt(start)), 9);
+			Assert.Equal(0, GeoPoint3D.dist(spline.PointAt(start), spline.PointAt(end)), 9);
+		}
+
 		[Fact]
 		public void SurfacesEvaluateProjectAndIntersect()
 		{

@@ -49,9 +49,7 @@ namespace ZenviLix
         public BSpline3D(GeoPoint3D[] poles, double[] weights, double[] knots, int[] multiplicities, int degree,
             bool periodic, double startParam, double endParam)
         {
-            // The periodic argument is not forwarded here: the curve is always built as
-            // non-periodic.
-            SetData(poles, weights, knots, multiplicities, degree, false, startParam, endParam);
+            SetData(poles, weights, knots, multiplicities, degree, periodic, startParam, endParam);
 
             // Uses the range that SetData just stored, so a 0/0 request yields an edge over the
             // curve's full parameter range.
