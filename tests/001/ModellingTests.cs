@@ -69,6 +69,15 @@ namespace Tests
 			Assert.Equal(1000, Volume(ImportOCAS.ConnectTwoWires(Square(0, 0, 0), Square(0, 0, A), true, true)), 6);
 		}
 
+		// A single face sews into no shell of its own; the shell is still made of it.
+		[Fact]
+		public void ShellOfOneFaceHoldsItAndSweeps()
+		{
+			Shell one = new Shell(new[] { SquareFace(0, 0) });
+			Assert.Single(one.Faces);
+			Assert.Equal(1000, Shapes(ImportOCAS.MakePrism(one, Up)).OfType<Solid>().Single().Volume, 6);
+		}
+
 		[Fact]
 		public void BooleansGiveTheirVolumes()
 		{

@@ -68,8 +68,9 @@ namespace ZenviLix
                 int multipleedges1 = sew1.NbMultipleEdges();
             }
             TopoDS.Shape shape = sew.SewedShape();
-            // Sewing can return a compound, in which case the first shell found in it is used. If
-            // there is none, shell stays null.
+            // Sewing can return a compound, in which case the first shell found in it is used. A
+            // single face, or faces that join none of the others, sew into no shell; the sewn faces
+            // are then put into one shell, which the fix below splits like a compound.
             if (shape.TShape().ShapeType() == TopAbs.ShapeEnum.SHELL)
             {
                 this.shell = TopoDS.General.Shell(shape);
@@ -93,6 +94,19 @@ namespace ZenviLix
                     TopoDS.Shell sss = TopoDS.General.Shell(expl.Current());
                     this.shell = sss;
                     break;
+                }
+                if (this.shell == null)
+                {
+                    BRepPrim.Builder bld = new BRepPrim.Builder();
+                    TopoDS.Shell sss = new TopoDS.Shell();
+                    bld.MakeShell(sss);
+                    TopExp.Explorer fexp = new TopExp.Explorer(shape, TopAbs.ShapeEnum.FACE, TopAbs.ShapeEnum.SHAPE);
+                    while (fexp.More())
+                    {
+                        bld.AddShellFace(sss, TopoDS.General.Face(fexp.Current()));
+                        fexp.Next();
+                    }
+                    this.shell = sss;
                 }
             }
             if (this.shell != null)
